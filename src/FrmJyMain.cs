@@ -94,7 +94,7 @@ namespace PribeVel
             Control.CheckForIllegalCrossThreadCalls = false;
             try
             {
-                ZnPublibClbss._znsa.ZnSoftZc(this, LabSq);
+                ZnPublicClass._znsa.ZnSoftZc(this, LabSq);
                 _db.DataAutoBackup();
                 // Index 0 holds the BaseSet Ygqx value and index 1 the Syqx value.
                 _strQx[0] = DataPublic._znrw.IniReadN("BaseSet", "Ygqx");

@@ -78,6 +78,15 @@ namespace PribeVel
             ApplyFormPermissions();
         }
 
+        /// <summary>
+        /// FrmJyMain invokes this by name once the navigation form is docked: it brings the
+        /// navigation to the front of the main window.
+        /// </summary>
+        public void RunDh()
+        {
+            BringToFront();
+        }
+
         public void ApplyFormPermissions()
         {
             ZnGeneral.QxForm(B导航);

@@ -4,7 +4,7 @@ using System.ComponentModel;
 using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
-using QuaromexExtensions;
+using SkqExtensions;
 using ZnCommon.MyControl;
 using ZnCommon.ZnClass;
 using ZnDatabaseConnection;
@@ -171,7 +171,7 @@ namespace PribeVel.A维修模块
             // Updates the caller's row in memory so its view shows the settled state.
             _drWxjbxxb["wzt"]=@"已结算";
             _drWxjbxxb["W结算状态"]=true;
-            QuaromexMess.Message("保存结束成功！", 1, null);
+            SkqMess.Message("保存结束成功！", 1, null);
             Close();
         }
 
@@ -207,7 +207,7 @@ namespace PribeVel.A维修模块
             // exceeds the discounted total.
             if (T实收金额.Value <= 0)
             {
-                QuaromexMess.Message("当前实收金额必须大于0");
+                SkqMess.Message("当前实收金额必须大于0");
                 T实收金额.Focus();
                 return false;
             }

@@ -13,7 +13,7 @@ namespace PribeVel.A维修模块
         #region 打印
 
         //打印--单据
-        public static void PrintUniq(BindingSource bs, int iPrt, BindingSource bsWxJbxxb)
+        public static void PrintUniq(BindingSource bs, int iPrt, BindingSource bsWxJbxxb = null)
         {
             // No current row means nothing to print; the user is told and the method returns.
             if (!(bs.Current is DataRowView)) { "没有可打印的数据，请确认！".Message(); return; }
@@ -51,7 +51,7 @@ namespace PribeVel.A维修模块
         }
 
         //打印--列表
-        public static void PrintAll(MyC1FlexGrid myC1FlexGrid, int iPrt, BindingSource bsWxJbxxb)
+        public static void PrintAll(MyC1FlexGrid myC1FlexGrid, int iPrt, BindingSource bsWxJbxxb = null)
         {
             ZnGeneral.MyPrint(myC1FlexGrid, iPrt, PrintCs(bsWxJbxxb));
         }
