@@ -114,7 +114,7 @@ namespace ZnCommon.ZnClass
         }
     }
 
-    public static class ZnGeneral
+    public static partial class ZnGeneral
     {
         /// <summary>Hides the buttons and menu items under c that the operator's permissions (SyQx, Qx = 0) deny; an administrator keeps all.</summary>
         public static void QxForm(Control c)
@@ -147,14 +147,6 @@ namespace ZnCommon.ZnClass
         {
         }
 
-        public static void MyPrint(DataTable dt, int iPrt, Hashtable args)
-        {
-        }
-
-        public static void MyPrint(MyC1FlexGrid grid, int iPrt, Hashtable args = null)
-        {
-        }
-
         public static string[] StrToWbPy(ref DataTable dtPywb, string text)
         {
             return new[] { text, text };
@@ -164,41 +156,6 @@ namespace ZnCommon.ZnClass
         public static string GetQzrq(MyDateTime10 range, string field, SkqEnum.DateTimeType type)
         {
             return string.Format("({0} >= '{1:yyyy-MM-dd}' AND {0} <= '{2:yyyy-MM-dd} 23:59:59')", field, range.DtpBegin.Value, range.DtpEnd.Value);
-        }
-
-        public static void DwTextShow(Control[] panels, string[] values, TextShadow title)
-        {
-        }
-
-        public static void GetDhwz(TextShadow title, MyPanel panel, string value)
-        {
-        }
-    }
-
-    public static class MyC1GridClass
-    {
-        public static void GetC1FlexGrid(this MyC1FlexGrid grid, BindingSource bs)
-        {
-            grid.Bind(bs);
-        }
-
-        public static void GetC1FlexGrid(this MyC1FlexGrid grid, BindingSource bs, string tableName, object x, string countCol)
-        {
-            grid.Bind(bs);
-        }
-
-        public static DialogResult ButGridColSet(this MyC1FlexGrid grid)
-        {
-            return DialogResult.Cancel;
-        }
-
-        public static DialogResult ButGridColSet(this MyC1FlexGrid grid, string countCol)
-        {
-            return DialogResult.Cancel;
-        }
-
-        public static void AddRowHj(MyC1FlexGrid grid, string[] sumColumns, bool b)
-        {
         }
     }
 }

@@ -12,14 +12,4 @@ namespace ZnCommon.ZnForm
     public class FrmCompactAccess : Form { public FrmCompactAccess() { Text = "数据库优化"; } }
     public class FrmSylog : Form { public FrmSylog() { Text = "操作日志"; } }
     public class FrmExit : Form { public FrmExit() { Text = "系统退出"; } }
-
-    public class FrmCheckSelect : Form
-    {
-        public FrmCheckSelect(string caption, string items, TextBox target) { Text = caption; }
-    }
-
-    public class FrmDwShowSet : Form
-    {
-        public FrmDwShowSet(Control[] panels, TextShadow title, string[] fields, DataRow row) { Text = "背景设置"; }
-    }
 }
