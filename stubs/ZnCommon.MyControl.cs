@@ -121,7 +121,14 @@ namespace ZnCommon.MyControl
 
         void OnCurrentChanged(object sender, EventArgs e) { EnterCell?.Invoke(this, e); }
 
-        void OnListChanged(object sender, ListChangedEventArgs e) { AfterDataRefresh?.Invoke(this, e); }
+        static readonly System.Reflection.FieldInfo BsFilter = typeof(BindingSource).GetField("filter", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic);
+
+        void OnListChanged(object sender, ListChangedEventArgs e)
+        {
+            // Mono's BindingSource stores its Filter only after the list has raised this event; .NET stores it first.
+            if (_bs.List is IBindingListView view && BsFilter != null && (view.Filter ?? "") != (_bs.Filter ?? "")) BsFilter.SetValue(_bs, view.Filter);
+            AfterDataRefresh?.Invoke(this, e);
+        }
     }
 
     /// <summary>A query box over a grid: pick a field, type a value, the grid's rows are filtered to it.</summary>

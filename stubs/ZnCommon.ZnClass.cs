@@ -32,9 +32,13 @@ namespace ZnCommon.ZnClass
             return value ? "1" : "0";
         }
 
+        /// <summary>The empty per-person summary table of a detail table: the columns its SY_SYSGRIDSEU rows name, in order.</summary>
         public static DataTable GetSY_SYSGRIDSEU(string tableName)
         {
-            return RunSqlCommon.Query("SELECT * FROM SY_SYSGRIDSEU WHERE TableName = @p0", tableName, tableName);
+            var dt = new DataTable(tableName);
+            foreach (DataRow r in RunSqlCommon.Query("SELECT ColName, ColType FROM SY_SYSGRIDSEU WHERE TableName = @p0 ORDER BY Auto_ID", null, tableName).Rows)
+                dt.Columns.Add(r["ColName"].ToString(), Type.GetType(r["ColType"].ToString()));
+            return dt;
         }
     }
 

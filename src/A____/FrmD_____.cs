@@ -111,7 +111,7 @@ namespace PribeVel.A维修模块
 
             // Must run after every RefMx call, because it totals the freshly loaded detail tables.
             // The summaries are rebuilt from scratch on each load.
-            RePgd(_dtWxPgd, _bsWxPgz, "WX_PGD", myC1FlexGrid8, "派工人,技术员", "派工费");
+            RePgd(_dtWxPgd, _bsWxPgz, "WX_PGD", myC1FlexGrid8, "技术员", "派工费");
 
             RePgd(_dtWxGzclb, _bsWxGzclz, "WX_GZCLB", myC1FlexGrid9, "故障处理人", "故障处理费");
 
@@ -121,6 +121,7 @@ namespace PribeVel.A维修模块
 
             // Set only after every grid and summary is bound, which re-enables EnterCell.
             _iCs = 1;
+            myC1FlexGrid1_EnterCell(sender, e);
             "获取数据完成".Message(1);
         }
 
@@ -230,9 +231,9 @@ namespace PribeVel.A维修模块
             DataRowView drv59 = _bsWxJbxxb.Current as DataRowView;
             if (drv59 != null)
             {
-                // An order whose DELYN is already false has been cancelled before, so nothing is
-                // written again.
-                if (!drv59["DELYN"].GetValueBool())
+                // An order whose DELYN is already false in the database has been cancelled before
+                // (in another window, say), so nothing is written again.
+                if (RunSqlCommon.Query("SELECT 1 FROM WX_JBXXB WHERE WXDH = @p0 AND DELYN = 1", null, drv59["WXDH"]).Rows.Count == 0)
                 {
                     "维修销售单已经被取消".Message();
                     return;
