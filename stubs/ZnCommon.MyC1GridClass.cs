@@ -70,7 +70,7 @@ namespace ZnCommon.ZnClass
                 f.Controls.Add(list);
                 f.Controls.Add(side);
                 if (f.ShowDialog() != DialogResult.OK) return DialogResult.Cancel;
-                string cols = string.Join(",", list.CheckedItems.Cast<object>());
+                string cols = string.Join(",", Enumerable.Range(0, list.Items.Count).Where(list.GetItemChecked).Select(i => list.Items[i]));
                 RunSqlCommon.Execute("DELETE FROM SyGridCol WHERE FormName = @p0 AND GridName = @p1", FormName(grid), grid.Name);
                 RunSqlCommon.Execute("INSERT INTO SyGridCol (FormName, GridName, Cols) VALUES (@p0, @p1, @p2)", FormName(grid), grid.Name, cols);
                 return DialogResult.OK;
