@@ -30,7 +30,7 @@ namespace PribeVel.Tests
                 try
                 {
                     string tree = "";
-                    for (int i = 0; i < 60 && !tree.Contains("\"导航\""); i++)
+                    for (int i = 0; i < 60 && !(tree.Contains("\"导航\"") && tree.Contains("维修版")); i++)
                     {
                         Thread.Sleep(500);
                         tree = Run("xwininfo", "-root -tree");
