@@ -13,7 +13,7 @@ namespace ZnCommon.ZnForm
     public class FrmDwShowSet : Form
     {
         static readonly string[] Names = { "标题文字", "标题颜色", "标题字体", "标题字号", "导航颜色", "标题位置", "文字颜色", "标题阴影", "背景颜色", "导航位置(左/中/右)" };
-        readonly TextBox[] _boxes;
+        readonly Control[] _boxes;
 
         public FrmDwShowSet(Control[] panels, TextShadow title, string[] fields, DataRow row)
         {
@@ -25,11 +25,15 @@ namespace ZnCommon.ZnForm
             MaximizeBox = MinimizeBox = ShowInTaskbar = false;
             string[] values = row == null ? new string[0] : row[fields[1]].ToString().Split(',');
             var table = new TableLayoutPanel { ColumnCount = 2, AutoSize = true, Padding = new Padding(8) };
-            _boxes = new TextBox[Math.Max(values.Length, Names.Length)];
+            _boxes = new Control[Math.Max(values.Length, Names.Length)];
             for (int i = 0; i < _boxes.Length; i++)
             {
                 table.Controls.Add(new Label { Text = i < Names.Length ? Names[i] : (i + 1).ToString(), AutoSize = true, Anchor = AnchorStyles.Left });
-                table.Controls.Add(_boxes[i] = new TextBox { Name = "t" + i, Width = 160, Text = i < values.Length ? values[i] : "" });
+                // The panel position is picked from a list, so it can be set without a Chinese input method.
+                table.Controls.Add(_boxes[i] = i == 9 ? new ComboBox { Items = { "左", "中", "右" } } : (Control)new TextBox());
+                _boxes[i].Name = "t" + i;
+                _boxes[i].Width = 160;
+                _boxes[i].Text = i < values.Length ? values[i] : "";
             }
             var ok = new Button { Name = "确定", Text = "确定" };
             ok.Click += (s, e) =>
