@@ -90,13 +90,13 @@ namespace PribeVel.A维修模块
         /// </summary>
         private void butAdd_Click(object sender, EventArgs e)
         {
-            // The new row is not yet in _dtMain. The edit dialog receives it with mode "增加".
-            FrmB维修单编辑 frmA = new FrmB维修单编辑(_dtMain.NewRow(), "增加");
+            // The new row is not yet in _dtMain. The edit dialog receives it with mode "ADD".
+            FrmB维修单编辑 frmA = new FrmB维修单编辑(_dtMain.NewRow(), "ADD");
             frmA.ShowDialog();
             frmA.Dispose();
-            // Commits pending binding edits, then reloads the detail panel for whatever row is now
-            // current.
-            _bsMain.EndEdit();
+            // Reloads the list, so the new orders carry the values the database derives (key names,
+            // flags), then reloads the detail panel for whatever row is now current.
+            ButRef_Click(sender, e);
             myC1FlexGrid1_EnterCell(sender, e);
         }
         /// <summary>
@@ -117,7 +117,7 @@ namespace PribeVel.A维修模块
                 FrmB维修单编辑 frmA = new FrmB维修单编辑(dataOld.Row, "修改");
                 frmA.ShowDialog();
                 frmA.Dispose();
-                _bsMain.EndEdit();
+                ButRef_Click(sender, e);
                 myC1FlexGrid1_EnterCell(sender, e);
             }
             else
@@ -284,7 +284,7 @@ AS B  WHERE ACQ10000035!='' AND ACP10000063<>'' AND BM_Wxclb.ACP10000064=B.ACW00
                 // The edit form class must be in namespace PribeVel.A维修模块 in this assembly and
                 // have a constructor (DataRow, string, DataRow). If it is not found, Type.GetType
                 // returns null and CreateInstance throws ArgumentNullException.
-                Form frmB = (Form)Activator.CreateInstance(Type.GetType(strFormName), drData, "增加", drIsAdd);
+                Form frmB = (Form)Activator.CreateInstance(Type.GetType(strFormName), drData, "add", drIsAdd);
                 frmB.ShowDialog();
                 frmB.Dispose();
                 bsFb.EndEdit();
@@ -328,7 +328,8 @@ AS B  WHERE ACQ10000035!='' AND ACP10000063<>'' AND BM_Wxclb.ACP10000064=B.ACW00
                 // The header id comes from the detail row's ACW00000000 and is looked up against
                 // the main key ACY00000000.
                 string strHeaderId = obj[0]["ACW00000000"].ToString();
-                if (bsFb.Count == 0)
+                // The row is still in the list here, so a count of 1 means it was the last one.
+                if (bsFb.Count == 1)
                 {
                     _runsqlcommon.ExecuteNonQuery($@"UPDATE BM_WxPgdH SET ACR10000029='FALSE'  
                                          WHERE  ACW00000000='{SqlText(strHeaderId)}'");
@@ -623,7 +624,7 @@ AS B  WHERE ACQ10000035!='' AND ACP10000063<>'' AND BM_Wxclb.ACP10000064=B.ACW00
         {
             if (_dtWxFyb != null)
             {
-                txtSsje.Text = "实收金额：" + _dtWxFyb.Compute("SUM(ACR10000012)", _bsWxFyb.Filter)?.ToString();
+                txtSsje.Text = "实收金额：" + _dtWxFyb.Compute("SUM(实收金额)", _bsWxFyb.Filter)?.ToString();
             }
         }
         #endregion

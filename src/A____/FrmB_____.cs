@@ -116,7 +116,7 @@ namespace PribeVel.A维修模块
 			// This is the caller's own table, so the rename below is visible to the caller as
 			// well.
 			_dtMain = drMain.Table;
-            _dtMain.TableName = "JvJxcDb_War_Master";
+            _dtMain.TableName = "BM_WxPgdH";
 
 			// Upper-casing makes "add" and "ADD" equivalent; any value other than ADD opens the
 			// form in edit mode.
@@ -248,7 +248,7 @@ namespace PribeVel.A维修模块
 		private void TextToDr(DataRow dr)
 		{
 			if (_strAddEdit == "ADD")
-			{ dr[Pub.WarCode] = ZnGeneralSql.GetXlh("WarCode", Pub.WarCode, "JvJxcDb_War_Master");
+			{ dr["ACY00000000"] = ZnGeneralSql.GetXlh("WX", "ACY00000000", "BM_WxPgdH");
 				// New orders always take the current time and ignore the picker. The 19 matches
 				// the length of the picker's yyyy-MM-dd HH:mm:ss format.
 				dr[Pub.Msdate] = DataConversion.GetDateTimeToString(DateTime.Now, 19); }

@@ -12,7 +12,7 @@ using Strings = StringLookup.StartupRunner;
 
 namespace PribeVel.A维修模块
 {
-    public class FrmC结算信息 : Form
+    public class WxFybEdit : Form
     {
         readonly RunSqlCommon _runsqlcommon;
         /// <summary>
@@ -70,7 +70,7 @@ namespace PribeVel.A维修模块
         /// Passing "add" as strAddEdit creates a new record. Any other value edits drMain, which
         /// must belong to a table.
         /// </summary>
-        public FrmC结算信息(DataRow drMain, string strAddEdit, DataRow drWxjbxxb)
+        public WxFybEdit(DataRow drMain, string strAddEdit, DataRow drWxjbxxb)
         {
             _runsqlcommon = new RunSqlCommon();
             _drMain = drMain;
@@ -161,7 +161,7 @@ namespace PribeVel.A维修模块
 
             // These run only after the settlement row is saved. Every table sharing this repair
             // number is flagged settled, each by a separate statement.
-            _runsqlcommon.ExecuteNonQuery(string.Format("update wxjbxxb set w结算状态 = {1} where w维修单号 = '{0}'", SqlText(_drWxjbxxb["w维修单号"]), MySql.SqlBit(true)));
+            _runsqlcommon.ExecuteNonQuery(string.Format("update BM_WxPgdH set w结算状态 = {1} where w维修单号 = '{0}'", SqlText(_drWxjbxxb["w维修单号"]), MySql.SqlBit(true)));
             _runsqlcommon.ExecuteNonQuery(string.Format("update wxjcxxb set W结算状态 = {1} where w维修单号 = '{0}'", SqlText(_drWxjbxxb["w维修单号"]), MySql.SqlBit(true)));
             _runsqlcommon.ExecuteNonQuery(string.Format("update wxdjbxxb set W结算状态 = {1} where w维修单号 = '{0}'", SqlText(_drWxjbxxb["w维修单号"]), MySql.SqlBit(true)));
             _runsqlcommon.ExecuteNonQuery(string.Format("update WxJsxqb set W结算状态 = {1} where w维修单号 = '{0}'", SqlText(_drWxjbxxb["w维修单号"]), MySql.SqlBit(true)));
@@ -170,7 +170,7 @@ namespace PribeVel.A维修模块
             _runsqlcommon.ExecuteNonQuery(string.Format("update WXFPB set W结算状态 = {1} where w维修单号 = '{0}'", SqlText(_drWxjbxxb["w维修单号"]), MySql.SqlBit(true)));
             // Updates the caller's row in memory so its view shows the settled state.
             _drWxjbxxb["wzt"]=@"已结算";
-            _drWxjbxxb["W结算状态"]=true;
+            _drWxjbxxb["ACL20000003"]=true;
             SkqMess.Message("保存结束成功！", 1, null);
             Close();
         }
@@ -253,7 +253,7 @@ namespace PribeVel.A维修模块
 
         private void InitializeComponent()
         {
-            var resources = new ComponentResourceManager(typeof(FrmC结算信息));
+            var resources = new ComponentResourceManager(typeof(WxFybEdit));
             myPanel1 = new MyPanel();
             T结算时间 = new MyDateTimePicker();
             buttonX9 = new DevComponents.DotNetBar.ButtonX();

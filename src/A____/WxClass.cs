@@ -36,7 +36,7 @@ namespace PribeVel.A维修模块
             if (!(bsWxJbxxb.Current is DataRowView)) return null;
 
             var hst = new Hashtable();
-            var dt = MySql.GetDataTable("*", "参数设置表", "参数来源 = 报表打印" );
+            var dt = MySql.GetDataTable("*", "参数设置表", "参数来源 = '报表打印'" );
             var drv = bsWxJbxxb.Current as DataRowView;
             foreach (DataRow dr in dt.Rows)
             {
