@@ -41,11 +41,12 @@ namespace PribeVel.Tests
             return box.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic)?.GetValue(box) as string;
         }
 
-        /// <summary>Answers a message box with OK and notes what it said.</summary>
+        /// <summary>Answers a message box with OK and notes what it said; closes any other form.</summary>
         public static Action<Form> Ok(List<string> said, Form closeAfter = null)
         {
             return m =>
             {
+                if (Said(m) == null) { m.Close(); return; }
                 said.Add(Said(m));
                 m.Controls.OfType<Button>().First(b => b.Text == "OK").PerformClick();
                 closeAfter?.BeginInvoke((Action)closeAfter.Close);
