@@ -147,9 +147,22 @@ namespace ZnCommon.ZnClass
         {
         }
 
+        /// <summary>
+        /// The pinyin initials of text (GB2312 level-1 characters by their code ranges, other characters upper-cased as
+        /// they are) and, with no wubi table here, the text itself.
+        /// </summary>
         public static string[] StrToWbPy(ref DataTable dtPywb, string text)
         {
-            return new[] { text, text };
+            var starts = new[] { 45217, 45253, 45761, 46318, 46826, 47010, 47297, 47614, 48119, 49062, 49324, 49896, 50371,
+                50614, 50622, 50906, 51387, 51446, 52218, 52698, 52980, 53689, 54481 };
+            var py = new System.Text.StringBuilder();
+            foreach (char c in text)
+            {
+                byte[] b = System.Text.Encoding.GetEncoding(936).GetBytes(c.ToString());
+                int code = b.Length == 2 ? b[0] * 256 + b[1] : 0;
+                py.Append(code >= starts[0] && code < 55290 ? "ABCDEFGHJKLMNOPQRSTWXYZ"[Array.FindLastIndex(starts, x => x <= code)] : char.ToUpper(c));
+            }
+            return new[] { py.ToString(), text };
         }
 
         /// <summary>The SQL condition that the date range puts on field.</summary>

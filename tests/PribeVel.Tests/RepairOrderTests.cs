@@ -82,6 +82,7 @@ namespace PribeVel.Tests
             Assert.Equal("张三", row["CustomerName"]);
             Assert.StartsWith("WX" + DateTime.Now.ToString("yyyyMMdd"), row["ACY00000000"].ToString());
             Assert.Equal("admin", row["ReceiveCheckMan"]);
+            Assert.Equal("ZS", row["PyCode"]);
             a.Close();
             var again = new FrmA维修单管理();
             again.Show();
