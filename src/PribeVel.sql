@@ -17,7 +17,7 @@ CREATE TABLE Zd (Auto_ID INTEGER PRIMARY KEY AUTOINCREMENT, Bm TEXT, Lr TEXT);
 -- BM_WxPgdH holds the orders (FrmB维修单编辑: the English columns, key ACY00000000) and their 派工单 rows (WXDH = the
 -- order's key). The generated columns give the other forms' names of one value: ACQ10000001/w维修单号 the key,
 -- ACX00000000/ACW00000000 the order a row belongs to, ACL20000002 "is an order", ACL20000001 the 派工 flag
--- (ACR10000029), ACL20000003 the settled flag that FrmC结算信息 sets in w结算状态, wxlx/ppxh for the fee list.
+-- (ACR10000029), ACL20000003 the settled flag (w结算状态), wxlx/ppxh for the fee list.
 CREATE TABLE BM_WxPgdH (Auto_ID INTEGER PRIMARY KEY AUTOINCREMENT, ACY00000000 TEXT, WXDH TEXT, CustomerName TEXT,
   ContactName TEXT, ContactTel TEXT, CustomerAddress TEXT, CustomerPostCode TEXT, Email TEXT, ProClassify TEXT,
   ClassName TEXT, Msdate TEXT, ProCode TEXT, FactoryCode TEXT, WarCode TEXT, BillCode TEXT, WorkSheetSta TEXT,
@@ -46,7 +46,11 @@ CREATE TABLE BM_WxHfysfH (Auto_ID INTEGER PRIMARY KEY AUTOINCREMENT, WXDH TEXT, 
   日期 TEXT, 备注 TEXT, ACS00000000 TEXT AS (WXDH), ACW00000000 TEXT AS (WXDH));
 CREATE TABLE BM_WxYfhkH (Auto_ID INTEGER PRIMARY KEY AUTOINCREMENT, WXDH TEXT, 经销商 TEXT, 应付金额 NUMERIC, 日期 TEXT,
   备注 TEXT, ACS00000000 TEXT AS (WXDH), ACW00000000 TEXT AS (WXDH));
--- The tables FrmC结算信息 also marks settled (nothing else here fills them).
+-- FrmC结算信息 (WxFybEdit) marks the order settled through wxjbxxb, its name of the order table.
+CREATE VIEW wxjbxxb AS SELECT ACY00000000 AS w维修单号, w结算状态 FROM BM_WxPgdH WHERE ACY00000000 IS NOT NULL;
+CREATE TRIGGER wxjbxxb_update INSTEAD OF UPDATE ON wxjbxxb
+  BEGIN UPDATE BM_WxPgdH SET w结算状态 = NEW.w结算状态 WHERE ACY00000000 = OLD.w维修单号; END;
+-- The other tables FrmC结算信息 marks settled (nothing here fills them).
 CREATE TABLE wxjcxxb (Auto_ID INTEGER PRIMARY KEY AUTOINCREMENT, w维修单号 TEXT, W结算状态 BIT);
 CREATE TABLE wxdjbxxb (Auto_ID INTEGER PRIMARY KEY AUTOINCREMENT, w维修单号 TEXT, W结算状态 BIT);
 CREATE TABLE WxJsxqb (Auto_ID INTEGER PRIMARY KEY AUTOINCREMENT, w维修单号 TEXT, W结算状态 BIT);

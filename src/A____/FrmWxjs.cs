@@ -161,7 +161,7 @@ namespace PribeVel.A维修模块
 
             // These run only after the settlement row is saved. Every table sharing this repair
             // number is flagged settled, each by a separate statement.
-            _runsqlcommon.ExecuteNonQuery(string.Format("update BM_WxPgdH set w结算状态 = {1} where w维修单号 = '{0}'", SqlText(_drWxjbxxb["w维修单号"]), MySql.SqlBit(true)));
+            _runsqlcommon.ExecuteNonQuery(string.Format("update wxjbxxb set w结算状态 = {1} where w维修单号 = '{0}'", SqlText(_drWxjbxxb["w维修单号"]), MySql.SqlBit(true)));
             _runsqlcommon.ExecuteNonQuery(string.Format("update wxjcxxb set W结算状态 = {1} where w维修单号 = '{0}'", SqlText(_drWxjbxxb["w维修单号"]), MySql.SqlBit(true)));
             _runsqlcommon.ExecuteNonQuery(string.Format("update wxdjbxxb set W结算状态 = {1} where w维修单号 = '{0}'", SqlText(_drWxjbxxb["w维修单号"]), MySql.SqlBit(true)));
             _runsqlcommon.ExecuteNonQuery(string.Format("update WxJsxqb set W结算状态 = {1} where w维修单号 = '{0}'", SqlText(_drWxjbxxb["w维修单号"]), MySql.SqlBit(true)));
