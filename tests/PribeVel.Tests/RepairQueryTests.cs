@@ -65,7 +65,7 @@ namespace PribeVel.Tests
             Field<BindingSource>(f, "_bsWxJbxxb").Position = 1;
             Assert.Equal("空调A", Field<TextBox>(f, "TxtCppz").Text);
             Assert.Equal(2, Field<BindingSource>(f, "_bsWxGzclb").Count);
-            Assert.Equal(1, Field<BindingSource>(f, "_bsWxFyb").Count);
+            Assert.Single(Field<BindingSource>(f, "_bsWxFyb"));
             Assert.Equal("合计备品材料费：15", Field<ToolStripLabel>(f, "txtBj").Text);
             Assert.Equal("合计实收需开票：80", Field<ToolStripLabel>(f, "txtSsje").Text);
             f.Close();
