@@ -65,6 +65,7 @@ namespace PribeVel
         private ToolStripSeparator toolStripSeparator3;
         private ToolStripButton B统计报表;
         private ToolStripButton B财务管理;
+        private ToolStripButton B营业查询;
         private ToolStripSeparator toolStripSeparator4;
         private ToolStripButton B系统设置;
         private ToolStripButton B进货管理;
@@ -486,6 +487,7 @@ namespace PribeVel
             toolStripSeparator5 = new ToolStripSeparator();
             B会员管理 = new ToolStripButton();
             B财务管理 = new ToolStripButton();
+            B营业查询 = new ToolStripButton();
             B统计报表 = new ToolStripButton();
             toolStripSeparator4 = new ToolStripSeparator();
             B退出系统 = new ToolStripButton();
@@ -535,7 +537,7 @@ namespace PribeVel
             toolStrip1.Items.AddRange(new ToolStripItem[]
             {
                 B维修管理, B商品销售, toolStripSeparator3, B系统设置, B进货管理, B销售管理, B库存管理,
-                toolStripSeparator5, B会员管理, B财务管理, B统计报表, toolStripSeparator4, B退出系统
+                toolStripSeparator5, B会员管理, B财务管理, B营业查询, B统计报表, toolStripSeparator4, B退出系统
             });
             toolStrip1.Location = new Point(0, 25);
             toolStrip1.Name = "toolStrip1";
@@ -658,6 +660,19 @@ namespace PribeVel
             B财务管理.TextImageRelation = TextImageRelation.ImageAboveText;
             B财务管理.Click += new EventHandler(B财务管理_Click);
             //
+            // B营业查询
+            //
+            B营业查询.AutoToolTip = false;
+            B营业查询.Image = Properties.Resources.ImageCl047;
+            B营业查询.ImageScaling = ToolStripItemImageScaling.None;
+            B营业查询.ImageTransparentColor = Color.Magenta;
+            B营业查询.Margin = new Padding(5);
+            B营业查询.Name = "B营业查询";
+            B营业查询.Size = new Size(60, 53);
+            B营业查询.Text = "营业查询";
+            B营业查询.TextImageRelation = TextImageRelation.ImageAboveText;
+            B营业查询.Click += new EventHandler(B营业查询_Click);
+            //
             // B统计报表
             //
             B统计报表.AutoToolTip = false;
@@ -731,6 +746,7 @@ namespace PribeVel
             toolStripStatusLabel2.Size = new Size(155, 17);
             toolStripStatusLabel2.Text = "技术支持";
             toolStripStatusLabel2.VisitedLinkColor = SystemColors.ControlText;
+            toolStripStatusLabel2.Click += new EventHandler(ToolStripStatusLabel2Click);
             //
             // LabSq
             //
