@@ -17,7 +17,8 @@ CREATE TABLE Zd (Auto_ID INTEGER PRIMARY KEY AUTOINCREMENT, Bm TEXT, Lr TEXT);
 -- BM_WxPgdH holds the orders (FrmB维修单编辑: the English columns, key ACY00000000) and their 派工单 rows (WXDH = the
 -- order's key). The generated columns give the other forms' names of one value: ACQ10000001/w维修单号 the key,
 -- ACX00000000/ACW00000000 the order a row belongs to, ACL20000002 "is an order", ACL20000001 the 派工 flag
--- (ACR10000029), ACL20000003 the settled flag (w结算状态), wxlx/ppxh for the fee list.
+-- (ACR10000029), ACL20000003 the settled flag (w结算状态), wxlx/ppxh for the fee list, 维修单号/客户 as in WX_JBXXB (the
+-- report parameters of both repair forms).
 CREATE TABLE BM_WxPgdH (Auto_ID INTEGER PRIMARY KEY AUTOINCREMENT, ACY00000000 TEXT, WXDH TEXT, CustomerName TEXT,
   ContactName TEXT, ContactTel TEXT, CustomerAddress TEXT, CustomerPostCode TEXT, Email TEXT, ProClassify TEXT,
   ClassName TEXT, Msdate TEXT, ProCode TEXT, FactoryCode TEXT, WarCode TEXT, BillCode TEXT, WorkSheetSta TEXT,
@@ -32,7 +33,7 @@ CREATE TABLE BM_WxPgdH (Auto_ID INTEGER PRIMARY KEY AUTOINCREMENT, ACY00000000 T
   ACL20000004 TEXT AS (ClassName), ACL20000005 TEXT AS (ProPz), ACL20000006 TEXT AS (ProCode),
   ACL20000007 TEXT AS (CustomerName), ACL20000008 TEXT AS (ContactName), ACL20000009 TEXT AS (Assignwer),
   ACL20000012 TEXT AS (GzMx), ACL20000014 TEXT AS (ContactName || ' ' || ContactTel), ACL20000015 NUMERIC AS (WarNum),
-  ACL20000018 TEXT AS (Note));
+  ACL20000018 TEXT AS (Note), 维修单号 TEXT AS (ACY00000000), 客户 TEXT AS (CustomerName));
 CREATE TABLE BM_Wxclb (Auto_ID INTEGER PRIMARY KEY AUTOINCREMENT, WXDH TEXT, 工作内容 TEXT, 故障处理人 TEXT, 工时 NUMERIC,
   工时费用 NUMERIC, 备注 TEXT, ACR10000029 BIT, ACR10000005 TEXT, ACQ10000035 BIT, ACP10000063 TEXT, ACP10000064 TEXT,
   ACQ10000001 TEXT AS (WXDH), ACW00000000 TEXT AS (WXDH), ACP10000060 NUMERIC AS (工时费用));
@@ -64,7 +65,7 @@ INSERT INTO Zd (Bm, Lr) VALUES ('ProPz', '电源'), ('ProPz', '数据线'), ('Pr
 CREATE TABLE wx费用标准表 (Auto_ID INTEGER PRIMARY KEY AUTOINCREMENT, WXLX TEXT, 材料费 NUMERIC, 维修费 NUMERIC, 其他费用 NUMERIC, 合计金额 NUMERIC);
 INSERT INTO wx费用标准表 (WXLX, 材料费, 维修费, 其他费用, 合计金额) VALUES ('一般维修', 20, 50, 0, 70), ('大修', 100, 200, 10, 310);
 CREATE TABLE 参数设置表 (Auto_ID INTEGER PRIMARY KEY AUTOINCREMENT, 参数来源 TEXT, 参数名 TEXT, 来源列名 TEXT);
-INSERT INTO 参数设置表 (参数来源, 参数名, 来源列名) VALUES ('报表打印', '维修单号', 'ACY00000000'), ('报表打印', '客户名称', 'CustomerName');
+INSERT INTO 参数设置表 (参数来源, 参数名, 来源列名) VALUES ('报表打印', '维修单号', '维修单号'), ('报表打印', '客户名称', '客户');
 
 
 -- Repair query (维修业务查询): the WX_ tables.

@@ -17,7 +17,15 @@ namespace ZnCommon.MyControl
     public class MyComboBox : ComboBox { }
     public class MyTextBox : TextBox { }
     public class MyNumericUpDown : NumericUpDown { }
-    public class MyDateTimePicker : DateTimePicker { }
+    /// <summary>A date picker whose Text takes any date text, as .NET's does; Mono's parses it only in the picker's own format.</summary>
+    public class MyDateTimePicker : DateTimePicker
+    {
+        public override string Text
+        {
+            get { return base.Text; }
+            set { if (string.IsNullOrEmpty(value)) base.Text = value; else Value = DateTime.Parse(value, CultureInfo.CurrentCulture); }
+        }
+    }
     public class MyTabControl : TabControl { }
 
     /// <summary>A date range: the first and last day of a period the user picks.</summary>
@@ -88,6 +96,7 @@ namespace ZnCommon.MyControl
     public class MyC1FlexGrid : C1.Win.C1FlexGrid.C1FlexGrid
     {
         BindingSource _bs;
+        bool _hasCurrent;   // whether the list had a current row when EnterCell was last raised
         public event EventHandler EnterCell;
         public event ListChangedEventHandler AfterDataRefresh;
 
@@ -109,17 +118,23 @@ namespace ZnCommon.MyControl
                 if (_bs != null)
                 {
                     _bs.CurrentChanged -= OnCurrentChanged;
+                    _bs.PositionChanged -= OnPositionChanged;
                     _bs.ListChanged -= OnListChanged;
                 }
                 _bs = bs;
                 bs.CurrentChanged += OnCurrentChanged;
+                bs.PositionChanged += OnPositionChanged;
                 bs.ListChanged += OnListChanged;
             }
+            _hasCurrent = bs.Current != null;
             DataSource = bs;
             OnListChanged(bs, new ListChangedEventArgs(ListChangedType.Reset, -1));
         }
 
-        void OnCurrentChanged(object sender, EventArgs e) { EnterCell?.Invoke(this, e); }
+        void OnCurrentChanged(object sender, EventArgs e) { _hasCurrent = _bs.Current != null; EnterCell?.Invoke(this, e); }
+
+        // When its list is left empty, Mono's BindingSource raises only PositionChanged; .NET raises CurrentChanged too.
+        void OnPositionChanged(object sender, EventArgs e) { if (_hasCurrent && _bs.Current == null) OnCurrentChanged(sender, e); }
 
         static readonly System.Reflection.FieldInfo BsFilter = typeof(BindingSource).GetField("filter", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic);
 

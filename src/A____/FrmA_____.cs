@@ -43,7 +43,7 @@ namespace PribeVel.A维修模块
 
         /// <summary>
         /// 0 while the main table is being reloaded, which stops EnterCell from reading the current
-        /// row and loading details; ButRef_Click sets it back to 1 at the end.
+        /// row and loading details; ButRef_Click sets it back to 1 at the end and loads the current row's details.
         /// </summary>
         int _iCs;                                       //判断当前初始化值         
         /// <summary>
@@ -95,9 +95,8 @@ namespace PribeVel.A维修模块
             frmA.ShowDialog();
             frmA.Dispose();
             // Reloads the list, so the new orders carry the values the database derives (key names,
-            // flags), then reloads the detail panel for whatever row is now current.
+            // flags), and the detail panel for whatever row is now current.
             ButRef_Click(sender, e);
-            myC1FlexGrid1_EnterCell(sender, e);
         }
         /// <summary>
         /// 修改维修单
@@ -118,7 +117,6 @@ namespace PribeVel.A维修模块
                 frmA.ShowDialog();
                 frmA.Dispose();
                 ButRef_Click(sender, e);
-                myC1FlexGrid1_EnterCell(sender, e);
             }
             else
             {
@@ -217,6 +215,7 @@ AS B  WHERE ACQ10000035!='' AND ACP10000063<>'' AND BM_Wxclb.ACP10000064=B.ACW00
             // Applies the status filter chosen in the radios to the newly loaded table.
             radioButton4_CheckedChanged(sender, e);
             _iCs = 1;
+            myC1FlexGrid1_EnterCell(sender, e);
         }
         /// <summary>
         /// 关闭当前窗体

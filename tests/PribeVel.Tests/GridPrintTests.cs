@@ -33,7 +33,6 @@ namespace PribeVel.Tests
         {
             Fresh(true);
             var f = Open();
-            Call(f, "myC1FlexGrid1_EnterCell"); // the user enters the order's row
             string args = null;
             var titles = Answering(Field<ToolStripMenuItem>(f, "打印单条记录ToolStripMenuItem1").PerformClick,
                 d => { args = All(d).OfType<TextBox>().First().Text; Ok(d); });

@@ -32,6 +32,9 @@ namespace PribeVel.Tests
         {
             var a = Wx.OpenA();
             Wx.AddOrder(a, "张三");
+            a.Close();
+            a = new FrmA维修单管理(); // a detail is added at once, with no move to the order first
+            a.Show();
             var said = new List<string>();
             TestKit.Answering(() => Wx.Click(a, add), f => SetField(f, field, "甲"), Wx.Ok(said));
             Assert.Equal("甲", ((DataRowView)Wx.Bs(a, bs).Current)[field]);
@@ -88,6 +91,14 @@ namespace PribeVel.Tests
                 titles.AddRange(TestKit.Answering(() => Wx.Click(a, add), Wx.Ok(said)));
             Assert.Equal(new[] { "保存结束成功！", "已经结算的单子，不得修改！", "已经结算的单子，不得修改！", "已经结算的单子，不得修改！", "已经结算的单子，不得修改！" }, said);
             Assert.Equal(new[] { "添加化销费用--", "添加应付返款--" }, titles.GetRange(4, 2).ConvertAll(t => t.Substring(0, t.IndexOf("--") + 2)));
+            // The fee row opens for editing with its values and is saved back to its order.
+            RunSqlCommon.Execute("UPDATE BM_WxPgdH SET w结算状态 = 0");
+            Wx.Click(a, "ButRef");
+            object when = Wx.Db("SELECT 结算时间 FROM BM_WxFybH").Rows[0][0];
+            TestKit.Answering(() => Wx.Click(a, "toolStripButton6"),
+                f => { proposed = new[] { Wx.Box(f, "T实收金额").Text }; Wx.Box(f, "T备注").Text = "改"; Wx.Later(f, "butOk"); }, Wx.Ok(said));
+            Assert.Equal(new[] { "274" }, proposed);
+            Assert.Equal(new[] { Key(a), when, "改" }, Wx.Db("SELECT W维修单号, 结算时间, 备注 FROM BM_WxFybH").Rows[0].ItemArray);
         }
 
         [Fact]
@@ -115,7 +126,6 @@ namespace PribeVel.Tests
             RunSqlCommon.Execute("INSERT INTO BM_Wxclb (WXDH, 工时费用) VALUES (@p0, 30), (@p0, 12)", first);
             RunSqlCommon.Execute("INSERT INTO BM_WxFybH (W维修单号, 实收金额) VALUES (@p0, 99)", first);
             Wx.Click(a, "ButRef");
-            TestKit.Call(a, "myC1FlexGrid1_EnterCell");
             Assert.Equal("工时费用合计：42", TestKit.Field<ToolStripLabel>(a, "txtBj").Text);
             Assert.Equal("实收金额：99", TestKit.Field<ToolStripLabel>(a, "txtSsje").Text);
             Wx.Bs(a).MoveNext();

@@ -127,14 +127,18 @@ namespace PribeVel.Tests
             Detail("WX_HCB", "A", "返厂人", "王五", "返厂费", 30);
             var f = Open();
             var shown = new List<int>();
-            Action<Form> read = d => { shown.Add(All(d).OfType<DataGridView>().Sum(g => ((DataTable)g.DataSource).Rows.Count)); Ok(d); };
+            string args = null;
+            Action<Form> read = d => { shown.Add(All(d).OfType<DataGridView>().Sum(g => ((DataTable)g.DataSource).Rows.Count)); args = All(d).OfType<TextBox>().First().Text; Ok(d); };
             var titles = Answering(() =>
             {
                 Field<ToolStripMenuItem>(f, "toolStripMenuItem21").PerformClick();
                 Field<ToolStripMenuItem>(f, "返厂收支汇总打印ToolStripMenuItem").PerformClick();
-            }, read, read);
-            Assert.Equal(new[] { "打印预览 - 报表 73", "打印预览 - 报表 88" }, titles);
-            Assert.Equal(new[] { 1, 2 }, shown);
+                Field<ToolStripMenuItem>(f, "打印所有记录ToolStripMenuItem3").PerformClick();
+            }, read, read, read);
+            Assert.Equal(new[] { "打印预览 - 报表 73", "打印预览 - 报表 88", "打印预览 - 报表 78" }, titles);
+            Assert.Equal(new[] { 1, 2, 0 }, shown); // the current order B has no 返厂 rows
+            Assert.Contains("维修单号：B", args);
+            Assert.Contains("客户名称：客户B", args);
             f.Close();
         }
 
@@ -166,11 +170,17 @@ namespace PribeVel.Tests
         {
             StartFresh();
             Order("A", "2026-03-10"); Order("B", "2026-03-20");
+            Detail("WX_PGD", "A", "技术员", "张三", "派工费", 100);
             var f = Open();
             var query = Field<MyQuery>(f, "myQuery1");
             All(query).OfType<ComboBox>().First().SelectedItem = "客户";
             All(query).OfType<TextBox>().First().Text = "客户A";
             Assert.Equal(new[] { "A" }, Orders(f));
+            Assert.Single(Field<BindingSource>(f, "_bsWxPgd"));
+            All(query).OfType<TextBox>().First().Text = "无此客户"; // nothing matches: the texts and details are emptied
+            Assert.Empty(Orders(f));
+            Assert.Equal("", Field<TextBox>(f, "TxtCppz").Text);
+            Assert.Empty(Field<BindingSource>(f, "_bsWxPgd"));
             f.Close();
         }
     }
