@@ -105,12 +105,12 @@ namespace PribeVel
             finally
             {
                 // This runs even when registration, backup or SetDh throws, so the window is
-                // always revealed. It still depends on SetDh having set _frmDh.
+                // always revealed; RunDh is skipped when SetDh did not set _frmDh.
                 GetRq();
                 // The navigation type must expose a public RunDh that takes no arguments. Invoke
                 // passes null, and a missing method leaves m null.
-                MethodInfo m = _frmDh.GetType().GetMethod("RunDh");
-                m.Invoke(_frmDh, null);
+                MethodInfo m = _frmDh?.GetType().GetMethod("RunDh");
+                m?.Invoke(_frmDh, null);
                 ShowInTaskbar = true;
                 Opacity = 1.0;
                 // The designer starts the form minimized, so it is maximized here, only after it
@@ -359,9 +359,9 @@ namespace PribeVel
         //窗口还原时改为最大化
         protected override void WndProc(ref Message m)
         {
-            // 0xF120 is SC_RESTORE and 0xF030 is SC_MAXIMIZE, so a restore request reaches the
-            // base handler as maximize.
-            if (m.WParam.ToInt32() == 0xF120)
+            // 0x0112 is WM_SYSCOMMAND, 0xF120 SC_RESTORE and 0xF030 SC_MAXIMIZE, so a restore
+            // request reaches the base handler as maximize.
+            if (m.Msg == 0x0112 && m.WParam.ToInt64() == 0xF120)
             {
                 m.WParam = (IntPtr) 0xF030;
             }

@@ -125,7 +125,7 @@ namespace PribeVel
 
         private void B背景设置_Click(Object sender, EventArgs e)
         {
-            var ff = new FrmDwShowSet(new[] {B导航, panel1}, textShadow1, _strFielLr, _drSySetFont);
+            var ff = new FrmDwShowSet(new[] {B导航, myPanel2}, textShadow1, _strFielLr, _drSySetFont);
             ff.ShowDialog();
             ff.Dispose();
         }

@@ -144,9 +144,11 @@ namespace PribeVel.A维修模块
                 }
                 // Database rows go first and the cached row is dropped last, so an exception in
                 // any statement leaves the order still listed in the grid.
-                _runsqlcommon.ExecuteNonQuery(
-                    $@"Delete From BM_WxPgdH Where ACX00000000='{SqlText(dataRv["ACQ10000001"])}'");
+                // This must run before the BM_WxPgdH delete below, because it finds its targets
+                // through this order's BM_WxPgdH rows.
                 _runsqlcommon.ExecuteNonQuery($@"UPDATE BM_Wxclb SET ACR10000029='FALSE' WHERE EXISTS(SELECT * FROM BM_WxPgdH  AS B WHERE ACR10000029!='' AND ACR10000033<>'' AND BM_Wxclb.ACR10000005=B.ACY00000000 AND B.ACX00000000='{SqlText(dataRv["ACY00000000"])}')");
+                _runsqlcommon.ExecuteNonQuery(
+                    $@"Delete From BM_WxPgdH Where ACX00000000='{SqlText(dataRv["ACY00000000"])}'");
                 // This must run before the BM_Wxclb delete below, because it finds its targets
                 // through the BM_Wxclb rows whose ACQ10000001 is this order's key.
                 _runsqlcommon.ExecuteNonQuery($@"UPDATE BM_Wxclb SET ACQ10000035='FALSE' WHERE EXISTS(SELECT * FROM BM_Wxclb
@@ -324,9 +326,8 @@ AS B  WHERE ACQ10000035!='' AND ACP10000063<>'' AND BM_Wxclb.ACP10000064=B.ACW00
                 }
                 // The database delete runs before the row is removed from the local table.
                 _runsqlcommon.RunDataDel(obj[0]);
-                // The header id comes from the detail row's ACW00000000 and is looked up against
-                // the main key ACY00000000.
-                string strHeaderId = obj[0]["ACW00000000"].ToString();
+                // The header id is the selected order's main key ACY00000000.
+                string strHeaderId = obj[1]["ACY00000000"].ToString();
                 // The row is still in the list here, so a count of 1 means it was the last one.
                 if (bsFb.Count == 1)
                 {

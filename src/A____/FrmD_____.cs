@@ -144,14 +144,14 @@ namespace PribeVel.A维修模块
                             strTableName, strDate), strTableName);
             else
             {
-                // Detail rows are limited through the join to headers in the date range.
+                // Detail rows are limited through the join to the headers listed above.
                 // Qualifying the column makes the condition always read the header's date.
                 strDate = strDate.Replace("日期","WX_JBXXB.日期");
                 
                 dt =
                     _runsqlcommon.GetDataTableSql(
                         string.Format(
-                            @" SELECT {0}.* FROM {0} INNER JOIN WX_JBXXB ON WX_JBXXB.DELYN={1} AND ({2}) AND {0}.WXDH=WX_JBXXB.WXDH", strTableName,
+                            @" SELECT {0}.* FROM {0} INNER JOIN WX_JBXXB ON WX_JBXXB.DELYN={1} AND (WX_JBXXB.CZLX='普通' OR {2}) AND {0}.WXDH=WX_JBXXB.WXDH", strTableName,
                             MySql.SqlBit(true), strDate), "");
             }
 

@@ -121,7 +121,12 @@ namespace PribeVel.Tests
             foreach (string t in new[] { "BM_WxPgdH", "BM_Wxclb", "BM_WxHcbH", "BM_WxHfysfH", "BM_WxYfhkH" })
                 RunSqlCommon.Execute($"INSERT INTO {t} (WXDH) VALUES (@p0)", key);
             RunSqlCommon.Execute("INSERT INTO BM_WxFybH (W维修单号, 实收金额) VALUES (@p0, 5)", key);
+            // Another order's 故障处理 row linked to this order loses its flag.
+            RunSqlCommon.Execute("UPDATE BM_WxPgdH SET ACR10000029 = 1, ACR10000033 = 'x' WHERE ACY00000000 = @p0", key);
+            RunSqlCommon.Execute("INSERT INTO BM_Wxclb (WXDH, ACR10000005, ACR10000029) VALUES ('WX0', @p0, 1)", key);
             TestKit.Answering(() => Wx.Click(a, "butDel"), Wx.Ok(new List<string>()));
+            Assert.Single(Wx.Db("SELECT Auto_ID FROM BM_Wxclb WHERE WXDH = 'WX0' AND ACR10000029 = 'FALSE'").Rows);
+            RunSqlCommon.Execute("DELETE FROM BM_Wxclb WHERE WXDH = 'WX0'");
             Assert.Equal(0, Wx.Bs(a).Count);
             foreach (string t in new[] { "BM_WxPgdH", "BM_Wxclb", "BM_WxFybH", "BM_WxHcbH", "BM_WxHfysfH", "BM_WxYfhkH" })
                 Assert.Equal(0, Wx.Db($"SELECT * FROM {t}").Rows.Count);

@@ -46,12 +46,13 @@ namespace PribeVel.Tests
             Order("A", "2026-03-10"); Order("B", "2026-03-20"); Order("C", "2026-01-05");
             Order("P", "2025-12-01", "普通"); Order("X", "2026-03-15", delyn: 0);
             Detail("WX_PGD", "A", "技术员", "张三", "派工费", 100); Detail("WX_PGD", "C", "技术员", "张三", "派工费", 50);
+            Detail("WX_PGD", "P", "技术员", "李四", "派工费", 20);
             var f = Open();
             List<string> orders = Orders(f);
             int pgd = Field<DataTable>(f, "_dtWxPgd").Rows.Count;
             f.Close();
             Assert.Equal(new[] { "B", "A", "P" }, orders);
-            Assert.Equal(1, pgd); // C's row is out of the range
+            Assert.Equal(2, pgd); // C's row is out of the range, P's is plain
         }
 
         [Fact]

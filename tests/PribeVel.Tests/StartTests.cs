@@ -50,6 +50,17 @@ namespace PribeVel.Tests
             }
         }
 
+        [Fact]
+        public void WindowIsRevealedWithTheStartsOwnErrorWhenNoNavigationFormIsMade()
+        {
+            TestKit.StartFresh();
+            var main = new FrmJyMain("PribeVel.NoSuchForm");
+            var error = Assert.Throws<System.Reflection.TargetInvocationException>(() => TestKit.Call(main, "FrmMain_Load"));
+            Assert.IsType<ArgumentNullException>(error.InnerException);
+            Assert.Equal(1.0, main.Opacity);
+            main.Dispose();
+        }
+
         static string Run(string file, string args)
         {
             var psi = new ProcessStartInfo(file, args) { UseShellExecute = false, RedirectStandardOutput = true };
