@@ -99,13 +99,13 @@ namespace PribeVel.Frm
 		{
 			// Replace drops every "wj", not only the leading one, so "wj盘点,wj盘点明细" yields "盘点" and
 			// "盘点明细". A table name with "wj" elsewhere would be altered too.
-			string[] FormName = strName.Replace("wj", "" ).Split(',');
-        	foreach (var Sname in FormName)
+			string[] TableNames = strName.Replace("wj", "" ).Split(',');
+        	foreach (var TableName in TableNames)
             {
             	// Skips empty entries, such as one left by a trailing or doubled comma.
-            	if ( ! string.IsNullOrEmpty(Sname))
+            	if ( ! string.IsNullOrEmpty(TableName))
             	{
-            		_runsqlcommon.RunDataDel(Sname, null) ;
+            		_runsqlcommon.RunDataDel(TableName, null) ;
             	}
             }
 		}

@@ -59,10 +59,7 @@ namespace PribeVel.Frm
             textBox1.Focus();
         }
 
-        /// <summary>
-        /// This handler is wired to B操作员及权限设置, not to a field of its own name.
-        /// </summary>
-        private void B操作员设置_Click(object sender, EventArgs e)
+        private void B操作员及权限设置_Click(object sender, EventArgs e)
         {
             using (var frm = new ZnTcProc.MyForm.Frm操作员设置 { Owner = this })
                 frm.ShowDialog();
@@ -228,7 +225,7 @@ namespace PribeVel.Frm
             this.B操作员及权限设置.TabIndex = 16;
             this.B操作员及权限设置.Text = StringLookup.StartupRunner.LookupString(4562);
             this.B操作员及权限设置.TextAlignment = eButtonTextAlignment.Left;
-            this.B操作员及权限设置.Click += new EventHandler(this.B操作员设置_Click);
+            this.B操作员及权限设置.Click += new EventHandler(this.B操作员及权限设置_Click);
             // 
             // B客户设置
             // 

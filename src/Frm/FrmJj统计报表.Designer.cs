@@ -193,8 +193,8 @@ namespace PribeVel.Frm {
             this.ShowInTaskbar = false;
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "统计报表";
-            this.Load += new System.EventHandler(this.Frm系统设置Load);
-            this.Shown += new System.EventHandler(this.Frm系统设置Shown);
+            this.Load += new System.EventHandler(this.Frm统计报表Load);
+            this.Shown += new System.EventHandler(this.Frm统计报表Shown);
             this.panelEx1.ResumeLayout(false);
             this.ResumeLayout(false);
             this.PerformLayout();

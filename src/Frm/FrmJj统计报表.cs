@@ -19,7 +19,7 @@ namespace PribeVel.Frm {
         /// <summary>
         /// 窗体加载
         /// </summary>
-        private void Frm系统设置Load(object sender, EventArgs e) {
+        private void Frm统计报表Load(object sender, EventArgs e) {
             ZnCommon.ZnClass.ZnGeneral.QxForm(this.panelEx1);
         }
         #endregion
@@ -28,7 +28,7 @@ namespace PribeVel.Frm {
         /// <summary>
         /// 文本框获取焦点
         /// </summary>
-        private void Frm系统设置Shown(object sender, EventArgs e) {
+        private void Frm统计报表Shown(object sender, EventArgs e) {
             // textBox1 lies behind panelEx1, which was added to Controls first and so sits on top,
             // so giving it focus keeps focus off every button when the form first shows.
             textBox1.Focus();

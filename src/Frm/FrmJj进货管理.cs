@@ -17,7 +17,7 @@ namespace PribeVel.Frm
 
 
         #region 窗体加载
-        private void Frm系统设置Load(object sender, EventArgs e)
+        private void Frm进货管理Load(object sender, EventArgs e)
         {
             // Only these two containers are passed to QxForm, so a button placed outside panelEx2
             // or panel3 gets no permission check here.
@@ -25,7 +25,7 @@ namespace PribeVel.Frm
             ZnGeneral.QxForm(panel3);
         }
         #endregion
-        private void Frm系统设置Shown(object sender, EventArgs e)
+        private void Frm进货管理Shown(object sender, EventArgs e)
         {
             // textBox1 is added after panelEx1, so it lies beneath the fill-docked panel; focusing
             // it keeps keyboard focus off the buttons.

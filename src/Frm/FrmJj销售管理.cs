@@ -1,8 +1,6 @@
 using System;
 using System.ComponentModel;
 using System.Drawing;
-using System.Resources;
-using System.Runtime.CompilerServices;
 using System.Windows.Forms;
 using DevComponents.DotNetBar;
 using ZnCommon.ZnClass;
@@ -35,13 +33,13 @@ namespace PribeVel.Frm
             this.InitializeComponent();
         }
 
-        private void Frm系统设置Load(object sender, EventArgs e)
+        private void Frm销售管理Load(object sender, EventArgs e)
         {
             ZnGeneral.QxForm(this.panel3);
             ZnGeneral.QxForm(this.panelEx2);
         }
 
-        private void Frm系统设置Shown(object sender, EventArgs e)
+        private void Frm销售管理Shown(object sender, EventArgs e)
         {
             this.textBox1.Focus();
         }
@@ -51,7 +49,7 @@ namespace PribeVel.Frm
             this.textBox1.Focus();
             ZnTcProc.D商品管理.Frm商品信息浏览 frm商品信息浏览 = new ZnTcProc.D商品管理.Frm商品信息浏览();
             frm商品信息浏览.Owner = this;
-            int num = (int)frm商品信息浏览.ShowDialog();
+            frm商品信息浏览.ShowDialog();
             frm商品信息浏览.Dispose();
         }
 
@@ -60,7 +58,7 @@ namespace PribeVel.Frm
             this.textBox1.Focus();
             ZnTcProc.D商品管理.Frm供货商浏览 frm供货商浏览 = new ZnTcProc.D商品管理.Frm供货商浏览("true");
             frm供货商浏览.Owner = this;
-            int num = (int)frm供货商浏览.ShowDialog();
+            frm供货商浏览.ShowDialog();
             frm供货商浏览.Dispose();
         }
 
@@ -69,7 +67,7 @@ namespace PribeVel.Frm
             this.textBox1.Focus();
             ZnTcProc.D商品管理.Frm仓库浏览 frm仓库浏览 = new ZnTcProc.D商品管理.Frm仓库浏览();
             frm仓库浏览.Owner = this;
-            int num = (int)frm仓库浏览.ShowDialog();
+            frm仓库浏览.ShowDialog();
             frm仓库浏览.Dispose();
         }
 
@@ -78,7 +76,7 @@ namespace PribeVel.Frm
             this.textBox1.Focus();
             ZnTcProc.D销售管理.Frm商品销售 frm商品销售 = new ZnTcProc.D销售管理.Frm商品销售();
             frm商品销售.Owner = this;
-            int num = (int)frm商品销售.ShowDialog();
+            frm商品销售.ShowDialog();
             frm商品销售.Dispose();
         }
 
@@ -87,7 +85,7 @@ namespace PribeVel.Frm
             this.textBox1.Focus();
             ZnTcProc.D销售管理.Frm商品出库退货 frm商品出库退货 = new ZnTcProc.D销售管理.Frm商品出库退货("true");
             frm商品出库退货.Owner = this;
-            int num = (int)frm商品出库退货.ShowDialog();
+            frm商品出库退货.ShowDialog();
             frm商品出库退货.Dispose();
         }
 
@@ -96,7 +94,7 @@ namespace PribeVel.Frm
             this.textBox1.Focus();
             ZnTcProc.D库存管理.Frm库存查询 frm库存查询 = new ZnTcProc.D库存管理.Frm库存查询();
             frm库存查询.Owner = this;
-            int num = (int)frm库存查询.ShowDialog();
+            frm库存查询.ShowDialog();
             frm库存查询.Dispose();
         }
 
@@ -105,7 +103,7 @@ namespace PribeVel.Frm
             this.textBox1.Focus();
             ZnTcProc.D销售管理.Frm商品出库退货 frm商品出库退货 = new ZnTcProc.D销售管理.Frm商品出库退货("false");
             frm商品出库退货.Owner = this;
-            int num = (int)frm商品出库退货.ShowDialog();
+            frm商品出库退货.ShowDialog();
             frm商品出库退货.Dispose();
         }
 
@@ -114,7 +112,7 @@ namespace PribeVel.Frm
             this.textBox1.Focus();
             ZnTcProc.D库存管理.Frm单据查询 frm单据查询 = new ZnTcProc.D库存管理.Frm单据查询("true");
             frm单据查询.Owner = this;
-            int num = (int)frm单据查询.ShowDialog();
+            frm单据查询.ShowDialog();
             frm单据查询.Dispose();
         }
 
@@ -123,7 +121,7 @@ namespace PribeVel.Frm
             this.textBox1.Focus();
             Frm客户统计 frm客户统计 = new Frm客户统计(true);
             frm客户统计.Owner = this;
-            int num = (int)frm客户统计.ShowDialog();
+            frm客户统计.ShowDialog();
             frm客户统计.Dispose();
         }
 
@@ -320,8 +318,8 @@ namespace PribeVel.Frm
             this.ShowInTaskbar = false;
             this.StartPosition = FormStartPosition.CenterScreen;
             this.Text = "销售管理";
-            this.Load += new EventHandler(this.Frm系统设置Load);
-            this.Shown += new EventHandler(this.Frm系统设置Shown);
+            this.Load += new EventHandler(this.Frm销售管理Load);
+            this.Shown += new EventHandler(this.Frm销售管理Shown);
             this.panelEx1.ResumeLayout(false);
             this.panel3.ResumeLayout(false);
             this.panelEx2.ResumeLayout(false);
