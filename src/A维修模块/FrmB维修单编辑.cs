@@ -189,7 +189,6 @@ namespace PribeVel.A维修模块
 			T工单状态.Text = dr["WorkSheetSta"].ToString().Trim();
             T暂用机信息.Text = dr["LoanMach"].ToString().Trim();
 			T保修类型.Text = dr["WarType"].ToString().Trim();
-            // WarNum is converted with GetValueInt instead of being cast directly.
             T维修次数.Value = DataConversion.GetValueInt(dr["WarNum"]);
 			T购买日期.Text = dr["BuyDate"].ToString().Trim();
             T接修方式.Text = dr["Acceptway"].ToString().Trim();
@@ -258,9 +257,9 @@ namespace PribeVel.A维修模块
             dr[Pub.CustomerName] = T客户名称.Text.Trim();
             // Element 0 goes to PyCode and element 1 to Pywbm, so the order is reversed relative
             // to the assignments below.
-            string[] aStr = ZnGeneral.StrToWbPy(ref _dtPywb, T客户名称.Text.Trim());
-            dr[Pub.Pywbm] = aStr[1];
-            dr[Pub.PyCode] = aStr[0];
+            string[] strPyWb = ZnGeneral.StrToWbPy(ref _dtPywb, T客户名称.Text.Trim());
+            dr[Pub.Pywbm] = strPyWb[1];
+            dr[Pub.PyCode] = strPyWb[0];
 			dr[Pub.ContactName] = T联系人.Text.Trim();
             dr[Pub.ContactTel] = T联系电话.Text.Trim();
             dr[Pub.CustomerAddress] = T客户地址.Text.Trim();
@@ -303,10 +302,10 @@ namespace PribeVel.A维修模块
 		/// The picker dialog receives the target text box and writes into it. Focus then returns to
 		/// that box.
 		/// </summary>
-		private static void GetCheck(string strCaption, string strLr, TextBox tbName)
+		private static void GetCheck(string strCaption, string strLr, TextBox tbTarget)
 		{
-			var f = new ZnCommon.ZnForm.FrmCheckSelect(strCaption, strLr, tbName);
-			f.ShowDialog(); f.Dispose(); tbName.Focus();
+			var f = new ZnCommon.ZnForm.FrmCheckSelect(strCaption, strLr, tbTarget);
+			f.ShowDialog(); f.Dispose(); tbTarget.Focus();
 		}
 
 		/// <summary>
@@ -329,8 +328,8 @@ namespace PribeVel.A维修模块
 		/// <summary>
 		/// The dialog is modal and owned by this form, and it is disposed when it closes.
 		/// </summary>
-		private void DictSet(string strName, string strBm, MyComboBox cb)
-		{ var f = new Frm字典编辑(strName, strBm, cb) { Owner = this }; f.ShowDialog(); f.Dispose(); }
+		private void DictSet(string strCaption, string strBm, MyComboBox cb)
+		{ var f = new Frm字典编辑(strCaption, strBm, cb) { Owner = this }; f.ShowDialog(); f.Dispose(); }
 		private void buttonX3_Click(object sender, EventArgs e)
 		{ DictSet("[客户名称]", Dict.客户名称, T客户名称); }
 		private void buttonX2_Click(object sender, EventArgs e)
