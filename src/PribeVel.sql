@@ -47,11 +47,11 @@ CREATE TABLE BM_WxHfysfH (Auto_ID INTEGER PRIMARY KEY AUTOINCREMENT, WXDH TEXT, 
   日期 TEXT, 备注 TEXT, ACS00000000 TEXT AS (WXDH));
 CREATE TABLE BM_WxYfhkH (Auto_ID INTEGER PRIMARY KEY AUTOINCREMENT, WXDH TEXT, 经销商 TEXT, 应付金额 NUMERIC, 日期 TEXT,
   备注 TEXT, ACS00000000 TEXT AS (WXDH));
--- FrmC结算信息 (WxFybEdit) marks the order settled through wxjbxxb, its name of the order table.
+-- WxFybEdit marks the order settled through wxjbxxb, its name of the order table.
 CREATE VIEW wxjbxxb AS SELECT ACY00000000 AS w维修单号, w结算状态 FROM BM_WxPgdH WHERE ACY00000000 IS NOT NULL;
 CREATE TRIGGER wxjbxxb_update INSTEAD OF UPDATE ON wxjbxxb
   BEGIN UPDATE BM_WxPgdH SET w结算状态 = NEW.w结算状态 WHERE ACY00000000 = OLD.w维修单号; END;
--- The other tables FrmC结算信息 marks settled (nothing here fills them).
+-- The other tables WxFybEdit marks settled (nothing here fills them).
 CREATE TABLE wxjcxxb (Auto_ID INTEGER PRIMARY KEY AUTOINCREMENT, w维修单号 TEXT, W结算状态 BIT);
 CREATE TABLE wxdjbxxb (Auto_ID INTEGER PRIMARY KEY AUTOINCREMENT, w维修单号 TEXT, W结算状态 BIT);
 CREATE TABLE WxJsxqb (Auto_ID INTEGER PRIMARY KEY AUTOINCREMENT, w维修单号 TEXT, W结算状态 BIT);

@@ -36,7 +36,7 @@ namespace PribeVel.A维修模块
         private BindingSource _bsWxHcb;                 //获取回厂表绑定数据表
 
         private DataTable _dtWxHfyfb;                   //化销费用表
-        private BindingSource _bsWxHhfyfb;              //费用表绑定数据表
+        private BindingSource _bsWxHfyfb;              //费用表绑定数据表
 
         private DataTable _dtWxYfhkb;                   //应付回扣表
         private BindingSource _bsWxYfhkb;
@@ -58,7 +58,7 @@ namespace PribeVel.A维修模块
             _bsWxGzclb = new BindingSource();
             _bsWxFyb = new BindingSource();
             _bsWxHcb = new BindingSource();
-            _bsWxHhfyfb = new BindingSource();
+            _bsWxHfyfb = new BindingSource();
             _bsWxYfhkb = new BindingSource();
             _iCs = 0;
             InitializeComponent();
@@ -91,9 +91,9 @@ namespace PribeVel.A维修模块
         private void butAdd_Click(object sender, EventArgs e)
         {
             // The new row is not yet in _dtMain. The edit dialog receives it with mode "ADD".
-            FrmB维修单编辑 frmA = new FrmB维修单编辑(_dtMain.NewRow(), "ADD");
-            frmA.ShowDialog();
-            frmA.Dispose();
+            FrmB维修单编辑 frmB = new FrmB维修单编辑(_dtMain.NewRow(), "ADD");
+            frmB.ShowDialog();
+            frmB.Dispose();
             // Reloads the list, so the new orders carry the values the database derives (key names,
             // flags), and the detail panel for whatever row is now current.
             ButRef_Click(sender, e);
@@ -103,19 +103,19 @@ namespace PribeVel.A维修模块
         /// </summary>
         private void butEdit_Click(object sender, EventArgs e)
         {
-            DataRowView dataOld = _bsMain.Current as DataRowView;
-            if (dataOld != null)
+            DataRowView dataRv = _bsMain.Current as DataRowView;
+            if (dataRv != null)
             {
                 // A true ACL20000003 marks the order as settled and blocks editing.
                 // Double-clicking the main grid also comes here.
-                if(DataConversion.GetValueBool(dataOld["ACL20000003"]))
+                if(DataConversion.GetValueBool(dataRv["ACL20000003"]))
                 {
                     "已经结算的单子，不得修改！".Message();
                     return;                    
                 }
-                FrmB维修单编辑 frmA = new FrmB维修单编辑(dataOld.Row, "修改");
-                frmA.ShowDialog();
-                frmA.Dispose();
+                FrmB维修单编辑 frmB = new FrmB维修单编辑(dataRv.Row, "修改");
+                frmB.ShowDialog();
+                frmB.Dispose();
                 ButRef_Click(sender, e);
             }
             else
@@ -205,10 +205,10 @@ AS B  WHERE ACQ10000035!='' AND ACP10000063<>'' AND BM_Wxclb.ACP10000064=B.ACW00
             // Loads only orders with one of the five ACL10000003 codes, excluding one ACR10000026
             // code, with either ACL20000001 or ACL20000002 set. SqlBit renders true in the form
             // the database expects.
-            _dtMain = ZnCommon.ZnClass.MySql.GetDataTable("BM_WxPgdH", "ACY00000000",
+            _dtMain = MySql.GetDataTable("BM_WxPgdH", "ACY00000000",
                     string.Format("WHERE " +
                  "ACL10000003 IN('V5BB0000009','V5BB0000017','V5BB0000019','V5BB0000020','V5BB0000010') AND  ACR10000026 !='V5AA0000119' AND " +
-                    "(ACL20000001 = {0} or ACL20000002 = {0}) ", ZnCommon.ZnClass.MySql.SqlBit(true)));
+                    "(ACL20000001 = {0} or ACL20000002 = {0}) ", MySql.SqlBit(true)));
             _bsMain.DataSource = _dtMain;
             myC1FlexGrid1.GetC1FlexGrid(_bsMain);
             // Keeps the grid in main-key order after each reload.
@@ -246,16 +246,16 @@ AS B  WHERE ACQ10000035!='' AND ACP10000063<>'' AND BM_Wxclb.ACP10000064=B.ACW00
                     TxtBz.Text = dataRv["ACL20000018"].ToString();
                    
                     //刷新子表数据
-                    string strBe = dataRv["ACY00000000"].ToString();
+                    string strWxdh = dataRv["ACY00000000"].ToString();
                     // Every detail grid is reloaded on each row change, keyed by the main key
-                    // ACY00000000. Grid numbers do not follow tab order: the fee list is
-                    // myC1FlexGrid5 and the return table is myC1FlexGrid4.
-                    WxClass.RefReshMx(ref _dtWxPgd, ref _bsWxPgd, "BM_WxPgdH", myC1FlexGrid2, strBe);
-                    WxClass.RefReshMx(ref _dtWxGzclb, ref _bsWxGzclb, "BM_Wxclb", myC1FlexGrid3, strBe);
-                    WxClass.RefReshMx(ref _dtWxFyb, ref _bsWxFyb, "BM_WxFybH", myC1FlexGrid5, strBe);
-                    WxClass.RefReshMx(ref _dtWxHcb, ref _bsWxHcb, "BM_WxHcbH", myC1FlexGrid4, strBe);
-                    WxClass.RefReshMx(ref _dtWxHfyfb, ref _bsWxHhfyfb, "BM_WxHfysfH", myC1FlexGrid6, strBe);
-                    WxClass.RefReshMx(ref _dtWxYfhkb, ref _bsWxYfhkb, "BM_WxYfhkH", myC1FlexGrid7, strBe);
+                    // ACY00000000. The calls are not in tab order: the return table
+                    // (myC1FlexGrid4) comes before the fee list (myC1FlexGrid5) on the tabs.
+                    WxClass.RefreshMx(ref _dtWxPgd, ref _bsWxPgd, "BM_WxPgdH", myC1FlexGrid2, strWxdh);
+                    WxClass.RefreshMx(ref _dtWxGzclb, ref _bsWxGzclb, "BM_Wxclb", myC1FlexGrid3, strWxdh);
+                    WxClass.RefreshMx(ref _dtWxFyb, ref _bsWxFyb, "BM_WxFybH", myC1FlexGrid5, strWxdh);
+                    WxClass.RefreshMx(ref _dtWxHcb, ref _bsWxHcb, "BM_WxHcbH", myC1FlexGrid4, strWxdh);
+                    WxClass.RefreshMx(ref _dtWxHfyfb, ref _bsWxHfyfb, "BM_WxHfysfH", myC1FlexGrid6, strWxdh);
+                    WxClass.RefreshMx(ref _dtWxYfhkb, ref _bsWxYfhkb, "BM_WxYfhkH", myC1FlexGrid7, strWxdh);
                 }
                 else
                 {
@@ -275,8 +275,8 @@ AS B  WHERE ACQ10000035!='' AND ACP10000063<>'' AND BM_Wxclb.ACP10000064=B.ACW00
         {
             // Returns null when no order is selected, or when blJs is set and the order is
             // settled; nothing opens in either case.
-            DataRow drIsAdd = IsAdd(blJs);
-            if (drIsAdd != null)
+            DataRow drWxjbxxb = IsAdd(blJs);
+            if (drWxjbxxb != null)
             {
                 // NewRow only takes the child table's schema. The row is not in the table when the
                 // dialog opens.
@@ -285,7 +285,7 @@ AS B  WHERE ACQ10000035!='' AND ACP10000063<>'' AND BM_Wxclb.ACP10000064=B.ACW00
                 // The edit form class must be in namespace PribeVel.A维修模块 in this assembly and
                 // have a constructor (DataRow, string, DataRow). If it is not found, Type.GetType
                 // returns null and CreateInstance throws ArgumentNullException.
-                Form frmB = (Form)Activator.CreateInstance(Type.GetType(strFormName), drData, "add", drIsAdd);
+                Form frmB = (Form)Activator.CreateInstance(Type.GetType(strFormName), drData, "add", drWxjbxxb);
                 frmB.ShowDialog();
                 frmB.Dispose();
                 bsFb.EndEdit();
@@ -299,11 +299,11 @@ AS B  WHERE ACQ10000035!='' AND ACP10000063<>'' AND BM_Wxclb.ACP10000064=B.ACW00
         {
             // Passes the selected detail row and the selected order to the edit form, in that
             // order.
-            DataRow[] obj = IsEdit(bsFb, blJs);
-            if (obj[0] != null && obj[1] != null)
+            DataRow[] drSelected = IsEdit(bsFb, blJs);
+            if (drSelected[0] != null && drSelected[1] != null)
             {
                 strFormName = "PribeVel.A维修模块." + strFormName;
-                Form frmB = (Form)Activator.CreateInstance(Type.GetType(strFormName), obj[0], "修改", obj[1]);
+                Form frmB = (Form)Activator.CreateInstance(Type.GetType(strFormName), drSelected[0], "修改", drSelected[1]);
                 frmB.ShowDialog();
                 frmB.Dispose();
                 bsFb.EndEdit();
@@ -315,8 +315,8 @@ AS B  WHERE ACQ10000035!='' AND ACP10000063<>'' AND BM_Wxclb.ACP10000064=B.ACW00
         /// </summary>
         private void DeleteRow(BindingSource bsFb, bool blJs)
         {
-            DataRow[] obj = IsEdit(bsFb, blJs);
-            if (obj[0] != null && obj[1] != null)
+            DataRow[] drSelected = IsEdit(bsFb, blJs);
+            if (drSelected[0] != null && drSelected[1] != null)
             {
                 // Confirmation comes only after the settled check and the selection check have
                 // passed.
@@ -325,9 +325,9 @@ AS B  WHERE ACQ10000035!='' AND ACP10000063<>'' AND BM_Wxclb.ACP10000064=B.ACW00
                     return;
                 }
                 // The database delete runs before the row is removed from the local table.
-                _runsqlcommon.RunDataDel(obj[0]);
+                _runsqlcommon.RunDataDel(drSelected[0]);
                 // The header id is the selected order's main key ACY00000000.
-                string strHeaderId = obj[1]["ACY00000000"].ToString();
+                string strHeaderId = drSelected[1]["ACY00000000"].ToString();
                 // The row is still in the list here, so a count of 1 means it was the last one.
                 if (bsFb.Count == 1)
                 {
@@ -340,7 +340,7 @@ AS B  WHERE ACQ10000035!='' AND ACP10000063<>'' AND BM_Wxclb.ACP10000064=B.ACW00
                         drMain[0]["ACL20000001"] = "FALSE";
                     }
                 }
-                ((DataTable)bsFb.DataSource).Rows.Remove(obj[0]);
+                ((DataTable)bsFb.DataSource).Rows.Remove(drSelected[0]);
                 bsFb.EndEdit();
                 _bsMain.EndEdit();
                 "删除成功".Message(1);
@@ -353,13 +353,13 @@ AS B  WHERE ACQ10000035!='' AND ACP10000063<>'' AND BM_Wxclb.ACP10000064=B.ACW00
         {
             // Slot 1 holds the selected order and slot 0 the selected detail row. Callers go ahead
             // only when both are set.
-            DataRow[] drIsAdd = new DataRow[2];
-            drIsAdd[1] = IsAdd(blJs);
+            DataRow[] drSelected = new DataRow[2];
+            drSelected[1] = IsAdd(blJs);
             // Blocked or no order: return without reading the detail selection, so no second
             // message appears.
-            if (drIsAdd[1] == null)
+            if (drSelected[1] == null)
             {
-                return drIsAdd;
+                return drSelected;
             }
             DataRowView dataRv = bs.Current as DataRowView;
             if (dataRv == null)
@@ -368,9 +368,9 @@ AS B  WHERE ACQ10000035!='' AND ACP10000063<>'' AND BM_Wxclb.ACP10000064=B.ACW00
             }
             else
             {
-                drIsAdd[0] = dataRv.Row;
+                drSelected[0] = dataRv.Row;
             }
-            return drIsAdd;
+            return drSelected;
         }
         /// <summary>
         /// 是否允许增加
@@ -378,7 +378,7 @@ AS B  WHERE ACQ10000035!='' AND ACP10000063<>'' AND BM_Wxclb.ACP10000064=B.ACW00
         private DataRow IsAdd(bool blJs)
         {
             // Returns the current main row, which child forms receive as their parent.
-            DataRow drIsAdd = null;
+            DataRow drWxjbxxb = null;
             DataRowView dataRv = _bsMain.Current as DataRowView;
             if (dataRv != null)
             {
@@ -392,9 +392,9 @@ AS B  WHERE ACQ10000035!='' AND ACP10000063<>'' AND BM_Wxclb.ACP10000064=B.ACW00
                         return null;
                     }
                 }
-                drIsAdd = dataRv.Row;
+                drWxjbxxb = dataRv.Row;
             }
-            return drIsAdd;
+            return drWxjbxxb;
         }
         #endregion
         #region 各选项卡记录操作
@@ -424,7 +424,7 @@ AS B  WHERE ACQ10000035!='' AND ACP10000063<>'' AND BM_Wxclb.ACP10000064=B.ACW00
             WxClass.PrintAll(myC1FlexGrid2, 74, _bsMain);
         }
         //增加工作内容
-        private void toolStripButton4_Click_1(object sender, EventArgs e)
+        private void toolStripButton4_Click(object sender, EventArgs e)
         {
             AddRow(_bsWxGzclb, "WxGzclbEdit", true);
         }
@@ -490,7 +490,7 @@ AS B  WHERE ACQ10000035!='' AND ACP10000063<>'' AND BM_Wxclb.ACP10000064=B.ACW00
             DeleteRow(_bsWxFyb, true);
         }
         //打印单条记录
-        private void 打印单条记录ToolStripMenuItem4_Click(object sender, EventArgs e)
+        private void toolStripDropDownButton9_Click(object sender, EventArgs e)
         {
             WxClass.PrintUniq(_bsWxFyb, 81, _bsMain);
         }
@@ -499,22 +499,22 @@ AS B  WHERE ACQ10000035!='' AND ACP10000063<>'' AND BM_Wxclb.ACP10000064=B.ACW00
         {
             // The expense-invoice and rebate tabs pass false, so they stay editable after the
             // order is settled.
-            AddRow(_bsWxHhfyfb, "WxHhfyfbEdit", false);
+            AddRow(_bsWxHfyfb, "WxHhfyfbEdit", false);
         }
         //修改化销费用单
         private void toolStripButton9_Click(object sender, EventArgs e)
         {
-            EditRow(_bsWxHhfyfb, "WxHhfyfbEdit", false);
+            EditRow(_bsWxHfyfb, "WxHhfyfbEdit", false);
         }
         //删除化销费用单
         private void toolStripButton10_Click(object sender, EventArgs e)
         {
-            DeleteRow(_bsWxHhfyfb, false);
+            DeleteRow(_bsWxHfyfb, false);
         }
         //打印单条记录
         private void 打印单条记录ToolStripMenuItem5_Click(object sender, EventArgs e)
         {
-            WxClass.PrintUniq(_bsWxHhfyfb, 83, _bsMain);
+            WxClass.PrintUniq(_bsWxHfyfb, 83, _bsMain);
         }
         //打印化销费用单所有记录
         private void 打印所有记录ToolStripMenuItem5_Click(object sender, EventArgs e)
@@ -577,7 +577,7 @@ AS B  WHERE ACQ10000035!='' AND ACP10000063<>'' AND BM_Wxclb.ACP10000064=B.ACW00
         //化销费用票
         private void toolStripDropDownButton3_Click(object sender, EventArgs e)
         {
-            GridSet(myC1FlexGrid6, _bsWxHhfyfb);
+            GridSet(myC1FlexGrid6, _bsWxHfyfb);
         }
         //应付返款登记
         private void toolStripDropDownButton4_Click(object sender, EventArgs e)
@@ -616,7 +616,7 @@ AS B  WHERE ACQ10000035!='' AND ACP10000063<>'' AND BM_Wxclb.ACP10000064=B.ACW00
             {
                 // Passes the child BindingSource's filter so the total covers only the rows shown;
                 // an empty filter sums every row.
-                txtBj.Text = "工时费用合计：" + _dtWxGzclb.Compute("SUM (ACP10000060)", _bsWxGzclb.Filter)?.ToString();
+                txtBj.Text = "工时费用合计：" + _dtWxGzclb.Compute("SUM (ACP10000060)", _bsWxGzclb.Filter);
             }
         }
         //实收金额
@@ -624,7 +624,7 @@ AS B  WHERE ACQ10000035!='' AND ACP10000063<>'' AND BM_Wxclb.ACP10000064=B.ACW00
         {
             if (_dtWxFyb != null)
             {
-                txtSsje.Text = "实收金额：" + _dtWxFyb.Compute("SUM(实收金额)", _bsWxFyb.Filter)?.ToString();
+                txtSsje.Text = "实收金额：" + _dtWxFyb.Compute("SUM(实收金额)", _bsWxFyb.Filter);
             }
         }
         #endregion
@@ -634,22 +634,22 @@ AS B  WHERE ACQ10000035!='' AND ACP10000063<>'' AND BM_Wxclb.ACP10000064=B.ACW00
             // All four radios share this handler. Each click fires it twice, once for the button
             // being unchecked and once for the one being checked. Both calls read the current
             // state, so they set the same filter.
-            if (radioButton4.Checked == true)
+            if (radioButton4.Checked)
             {
                 //取消索引过滤
                 _bsMain.RemoveFilter();
             }
-            else if (radioButton1.Checked == true)
+            else if (radioButton1.Checked)
             {
                 // 0 shows orders with ACL20000001 unset and 1 shows those with it set;
                 // radioButton3 filters on ACL20000002 instead.
                 _bsMain.Filter = "ACL20000001 = 0";
             }
-            else if (radioButton2.Checked == true)
+            else if (radioButton2.Checked)
             {
                 _bsMain.Filter = "ACL20000001 = 1";
             }
-            else if (radioButton3.Checked == true)
+            else if (radioButton3.Checked)
             {
                 _bsMain.Filter = "ACL20000002 = 1";
             }
@@ -1438,7 +1438,7 @@ AS B  WHERE ACQ10000035!='' AND ACP10000063<>'' AND BM_Wxclb.ACP10000064=B.ACW00
             this.toolStripButton4.Name = "toolStripButton4";
             this.toolStripButton4.Size = new System.Drawing.Size(52, 21);
             this.toolStripButton4.Text = StringLookup.StartupRunner.LookupString(9912);
-            this.toolStripButton4.Click += new System.EventHandler(this.toolStripButton4_Click_1);
+            this.toolStripButton4.Click += new System.EventHandler(this.toolStripButton4_Click);
             // 
             // toolStripButton17
             // 
@@ -1744,7 +1744,7 @@ AS B  WHERE ACQ10000035!='' AND ACP10000063<>'' AND BM_Wxclb.ACP10000064=B.ACW00
             this.toolStripDropDownButton9.Name = "toolStripDropDownButton9";
             this.toolStripDropDownButton9.Size = new System.Drawing.Size(52, 21);
             this.toolStripDropDownButton9.Text = StringLookup.StartupRunner.LookupString(10218);
-            this.toolStripDropDownButton9.Click += new System.EventHandler(this.打印单条记录ToolStripMenuItem4_Click);
+            this.toolStripDropDownButton9.Click += new System.EventHandler(this.toolStripDropDownButton9_Click);
             // 
             // toolStripSeparator3
             // 

@@ -37,7 +37,7 @@ namespace PribeVel.A维修模块
         private readonly BindingSource _bsWxHcz;
 
         private DataTable _dtWxHfyfb;
-        private readonly BindingSource _bsWxHhfyfb;
+        private readonly BindingSource _bsWxHfyfb;
 
         private DataTable _dtWxYfhkb;
         private readonly BindingSource _bsWxYfhkb;
@@ -61,7 +61,7 @@ namespace PribeVel.A维修模块
             _bsWxFyz = new BindingSource();
             _bsWxHcb = new BindingSource();
             _bsWxHcz = new BindingSource();
-            _bsWxHhfyfb = new BindingSource();
+            _bsWxHfyfb = new BindingSource();
             _bsWxYfhkb = new BindingSource();
 
             _iCs = 0;
@@ -105,7 +105,7 @@ namespace PribeVel.A维修模块
 
             RefMx(ref _dtWxHcb, _bsWxHcb, "WX_HCB", myC1FlexGrid4);
 
-            RefMx(ref _dtWxHfyfb, _bsWxHhfyfb, "WX_HFYFB", myC1FlexGrid6);
+            RefMx(ref _dtWxHfyfb, _bsWxHfyfb, "WX_HFYFB", myC1FlexGrid6);
 
             RefMx(ref _dtWxYfhkb, _bsWxYfhkb, "WX_YFHKB", myC1FlexGrid7);
 
@@ -132,7 +132,7 @@ namespace PribeVel.A维修模块
         /// </summary>
         private void RefMx(ref DataTable dt, BindingSource bs,string strTableName, MyC1FlexGrid myC1FlexGrid)
         {
-            string strDate = ZnGeneral.GetQzrq(mydatetime011, "日期", ZnDatabaseConnection.Model.SkqEnum.DateTimeType.DateTime10);
+            string strDateWhere = ZnGeneral.GetQzrq(mydatetime011, "日期", ZnDatabaseConnection.Model.SkqEnum.DateTimeType.DateTime10);
 
             // Header rows must have DELYN true. Rows whose CZLX is '普通' pass whatever the date
             // range; all others must fall inside it.
@@ -141,18 +141,18 @@ namespace PribeVel.A维修模块
                     _runsqlcommon.GetDataTableSql(
                         string.Format(
                             @"SELECT * FROM {1} WHERE DELYN={0} AND (CZLX='普通' OR {2}) ORDER BY 日期", MySql.SqlBit(true),
-                            strTableName, strDate), strTableName);
+                            strTableName, strDateWhere), strTableName);
             else
             {
                 // Detail rows are limited through the join to the headers listed above.
                 // Qualifying the column makes the condition always read the header's date.
-                strDate = strDate.Replace("日期","WX_JBXXB.日期");
+                strDateWhere = strDateWhere.Replace("日期","WX_JBXXB.日期");
                 
                 dt =
                     _runsqlcommon.GetDataTableSql(
                         string.Format(
                             @" SELECT {0}.* FROM {0} INNER JOIN WX_JBXXB ON WX_JBXXB.DELYN={1} AND (WX_JBXXB.CZLX='普通' OR {2}) AND {0}.WXDH=WX_JBXXB.WXDH", strTableName,
-                            MySql.SqlBit(true), strDate), "");
+                            MySql.SqlBit(true), strDateWhere), "");
             }
 
             bs.DataSource = dt;
@@ -167,10 +167,10 @@ namespace PribeVel.A维修模块
         /// </summary>
         private void RePgd(DataTable dt, BindingSource bs, string strTableName, MyC1FlexGrid myC1FlexGrid,string strGroup,string strSum)
         {   
-            DataTable dtx = MySql.GetSY_SYSGRIDSEU(strTableName);
+            DataTable dtHz = MySql.GetSY_SYSGRIDSEU(strTableName);
             // GridSetU reads this name back from the BindingSource to redraw the summary with the
             // same layout.
-            dtx.TableName = strTableName.ToUpper();
+            dtHz.TableName = strTableName.ToUpper();
 
             string[] strSums = strSum.Split(',');
 
@@ -182,64 +182,64 @@ namespace PribeVel.A维修模块
                 // Full-width commas are treated like ASCII ones and all spaces are dropped, so "A，
                 // B" and "A,B" group the same. A blank or null field splits to one empty name, and
                 // that name gets its own summary row.
-                string[] strs = dr[strGroup].ToString().Replace("，", ",").Replace(" ", "").Split(',');
+                string[] names = dr[strGroup].ToString().Replace("，", ",").Replace(" ", "").Split(',');
 
-                foreach (string name in strs)
+                foreach (string name in names)
                 {
                     // Single quotes in the name are doubled so the DataTable filter expression
                     // stays valid.
-                    DataRow[] drfind = dtx.Select(string.Format(" {0}= '{1}' ", strGroup, name.Replace("'", "''")));
+                    DataRow[] drfind = dtHz.Select(string.Format(" {0}= '{1}' ", strGroup, name.Replace("'", "''")));
                     
-                    DataRow newRow;
+                    DataRow drHz;
 
                     if (drfind.Length == 0)
                     {
 
-                        newRow = dtx.NewRow();
+                        drHz = dtHz.NewRow();
 
-                        newRow[strGroup] = name;
+                        drHz[strGroup] = name;
 
-                        dtx.Rows.Add(newRow);
+                        dtHz.Rows.Add(drHz);
                     }
                     else
                     {
-                        newRow = drfind[0];
+                        drHz = drfind[0];
                     }
 
 
-                    foreach (string s in strSums)
+                    foreach (string col in strSums)
                     {
                         // Every name in the field receives the row's full amount, not a share.
                         // Example: a row with 派工费 200 and names "A，B" adds 200 to A and 200 to B,
                         // so the per-person column totals 400 against 200 in the source rows.
-                        newRow[s] = newRow[s].GetValueDecimal() + dr[s].GetValueDecimal();
+                        drHz[col] = drHz[col].GetValueDecimal() + dr[col].GetValueDecimal();
                     }
                     // Counts source rows per name, so a row naming two people adds one to each.
-                    newRow["记录数"] = newRow["记录数"].GetValueInt() + 1;
+                    drHz["记录数"] = drHz["记录数"].GetValueInt() + 1;
 
                 }
             }
             
-            bs.DataSource = dtx;
+            bs.DataSource = dtHz;
             MyC1GridClass.GetC1FlexGrid(myC1FlexGrid, bs, strTableName, null, "记录数");
         }
 
-        private void myButtonRzz4_Click(object sender, EventArgs e)
+        private void butEdit_Click(object sender, EventArgs e)
         {
             if (!"取消维修销售单后将不能恢复，是否立于取消维修销售单？".MessageOKCancel()) return;
 
-            DataRowView drv59 = _bsWxJbxxb.Current as DataRowView;
-            if (drv59 != null)
+            DataRowView dataRv = _bsWxJbxxb.Current as DataRowView;
+            if (dataRv != null)
             {
                 // An order whose DELYN is already false in the database has been cancelled before
                 // (in another window, say), so nothing is written again.
-                if (RunSqlCommon.Query("SELECT 1 FROM WX_JBXXB WHERE WXDH = @p0 AND DELYN = 1", null, drv59["WXDH"]).Rows.Count == 0)
+                if (RunSqlCommon.Query("SELECT 1 FROM WX_JBXXB WHERE WXDH = @p0 AND DELYN = 1", null, dataRv["WXDH"]).Rows.Count == 0)
                 {
                     "维修销售单已经被取消".Message();
                     return;
                 }
 
-                string strWxdh = drv59["WXDH"].ToString().Replace("'", "''");
+                string strWxdh = dataRv["WXDH"].ToString().Replace("'", "''");
 
                 // Cancelling keeps the header row in WX_JBXXB and only sets DELYN to false.
                 _runsqlcommon.ExecuteNonQuery(string.Format("UPDATE WX_JBXXB SET DELYN ={1} WHERE WXDH='{0}'  ", strWxdh, MySql.SqlBit(false)));
@@ -247,34 +247,34 @@ namespace PribeVel.A维修模块
                 // Keeps only the row with the highest ID for this WXDH and deletes every older
                 // one. An order with one detail row or none is left as it was. The same rule
                 // repeats for each detail table below.
-                _runsqlcommon.ExecuteNonQuery(string.Format(@" DELETE FROM WX_PGD WHERE WXDH='{0}' AND ID NOT IN ( SELECT MAX(ID) FROM WX_PGD WHERE WXDH='{0}' )", strWxdh, MySql.SqlBit(false)));
+                _runsqlcommon.ExecuteNonQuery(string.Format(@" DELETE FROM WX_PGD WHERE WXDH='{0}' AND ID NOT IN ( SELECT MAX(ID) FROM WX_PGD WHERE WXDH='{0}' )", strWxdh));
 
-                _runsqlcommon.ExecuteNonQuery(string.Format(@" DELETE FROM WX_GZCLB WHERE WXDH='{0}' AND ID NOT IN ( SELECT MAX(ID) FROM WX_GZCLB WHERE WXDH='{0}' )", strWxdh, MySql.SqlBit(false)));
+                _runsqlcommon.ExecuteNonQuery(string.Format(@" DELETE FROM WX_GZCLB WHERE WXDH='{0}' AND ID NOT IN ( SELECT MAX(ID) FROM WX_GZCLB WHERE WXDH='{0}' )", strWxdh));
                 
-                _runsqlcommon.ExecuteNonQuery(string.Format(@" DELETE FROM WX_HCB WHERE WXDH='{0}' AND ID NOT IN ( SELECT MAX(ID) FROM WX_HCB WHERE WXDH='{0}' )", strWxdh, MySql.SqlBit(false)));
+                _runsqlcommon.ExecuteNonQuery(string.Format(@" DELETE FROM WX_HCB WHERE WXDH='{0}' AND ID NOT IN ( SELECT MAX(ID) FROM WX_HCB WHERE WXDH='{0}' )", strWxdh));
 
-                _runsqlcommon.ExecuteNonQuery(string.Format(@" DELETE FROM WX_FYB WHERE WXDH='{0}' AND ID NOT IN ( SELECT MAX(ID) FROM WX_FYB WHERE WXDH='{0}' )", strWxdh, MySql.SqlBit(false)));
-                _runsqlcommon.ExecuteNonQuery(string.Format(@" DELETE FROM WX_HFYFB WHERE WXDH='{0}' AND ID NOT IN ( SELECT MAX(ID) FROM WX_HFYFB WHERE WXDH='{0}' )", strWxdh, MySql.SqlBit(false)));
-                _runsqlcommon.ExecuteNonQuery(string.Format(@" DELETE FROM WX_YFHKB WHERE WXDH='{0}' AND ID NOT IN ( SELECT MAX(ID) FROM WX_YFHKB WHERE WXDH='{0}' )", strWxdh, MySql.SqlBit(false)));
-
-
-                drv59["DELYN"] = false;
+                _runsqlcommon.ExecuteNonQuery(string.Format(@" DELETE FROM WX_FYB WHERE WXDH='{0}' AND ID NOT IN ( SELECT MAX(ID) FROM WX_FYB WHERE WXDH='{0}' )", strWxdh));
+                _runsqlcommon.ExecuteNonQuery(string.Format(@" DELETE FROM WX_HFYFB WHERE WXDH='{0}' AND ID NOT IN ( SELECT MAX(ID) FROM WX_HFYFB WHERE WXDH='{0}' )", strWxdh));
+                _runsqlcommon.ExecuteNonQuery(string.Format(@" DELETE FROM WX_YFHKB WHERE WXDH='{0}' AND ID NOT IN ( SELECT MAX(ID) FROM WX_YFHKB WHERE WXDH='{0}' )", strWxdh));
 
 
-                // These calls read drv59 and must run before its row is removed below, since a
+                dataRv["DELYN"] = false;
+
+
+                // These calls read dataRv and must run before its row is removed below, since a
                 // removed row no longer yields its values. Detail rows stay in the in-memory
                 // tables and are only flagged. The summary grids keep their totals until the next
                 // 获取数据.
-                RecJs(_dtWxFyb,drv59["WXDH"].ToString());
-                RecJs(_dtWxGzclb,drv59["WXDH"].ToString());
-                RecJs(_dtWxHcb,drv59["WXDH"].ToString());
-                RecJs(_dtWxHfyfb, drv59["WXDH"].ToString());
-                RecJs(_dtWxYfhkb, drv59["WXDH"].ToString());
-                RecJs(_dtWxPgd, drv59["WXDH"].ToString());
+                RecJs(_dtWxFyb,dataRv["WXDH"].ToString());
+                RecJs(_dtWxGzclb,dataRv["WXDH"].ToString());
+                RecJs(_dtWxHcb,dataRv["WXDH"].ToString());
+                RecJs(_dtWxHfyfb, dataRv["WXDH"].ToString());
+                RecJs(_dtWxYfhkb, dataRv["WXDH"].ToString());
+                RecJs(_dtWxPgd, dataRv["WXDH"].ToString());
 
                 // After removal the current position moves to another row, or to none if the list
                 // is now empty.
-                _dtWxJbxxb.Rows.Remove(drv59.Row);
+                _dtWxJbxxb.Rows.Remove(dataRv.Row);
 
                 _bsWxJbxxb.EndEdit();
 
@@ -313,24 +313,24 @@ namespace PribeVel.A维修模块
             // this handler must not touch the filters or the text boxes.
             if (_iCs != 1) return;
 
-            DataRowView drv59 = _bsWxJbxxb.Current as DataRowView;
+            DataRowView dataRv = _bsWxJbxxb.Current as DataRowView;
 
-            if (drv59 != null)
+            if (dataRv != null)
             {
-                TxtCppz.Text = drv59["CPPZ"].ToString();
-                TxtHj.Text = drv59["HJ"].ToString();
-                TxtGzms.Text = drv59["GZMS"].ToString();
-                TxtBz.Text = drv59["BZ"].ToString();
+                TxtCppz.Text = dataRv["CPPZ"].ToString();
+                TxtHj.Text = dataRv["HJ"].ToString();
+                TxtGzms.Text = dataRv["GZMS"].ToString();
+                TxtBz.Text = dataRv["BZ"].ToString();
 
                 // Only the detail BindingSources are filtered. The summary grids keep showing all
                 // loaded orders.
-                string strFilter = string.Format("WXDH='{0}'", drv59["WXDH"]);
+                string strFilter = string.Format("WXDH='{0}'", dataRv["WXDH"]);
 
                 _bsWxPgd.Filter = strFilter;
                 _bsWxGzclb.Filter = strFilter;
                 _bsWxHcb.Filter = strFilter;
                 _bsWxFyb.Filter = strFilter;
-                _bsWxHhfyfb.Filter = strFilter;
+                _bsWxHfyfb.Filter = strFilter;
                 _bsWxYfhkb.Filter = strFilter;
 
             }
@@ -347,7 +347,7 @@ namespace PribeVel.A维修模块
                 _bsWxGzclb.Filter = strFilter;
                 _bsWxHcb.Filter = strFilter;
                 _bsWxFyb.Filter = strFilter;
-                _bsWxHhfyfb.Filter = strFilter;
+                _bsWxHfyfb.Filter = strFilter;
                 _bsWxYfhkb.Filter = strFilter;
 
             }
@@ -408,7 +408,7 @@ namespace PribeVel.A维修模块
 
         private void toolStripDropDownButton3_Click(object sender, EventArgs e)
         {
-            GridSet(myC1FlexGrid6, _bsWxHhfyfb);
+            GridSet(myC1FlexGrid6, _bsWxHfyfb);
         }
 
         private void toolStripDropDownButton4_Click(object sender, EventArgs e)
@@ -514,7 +514,7 @@ namespace PribeVel.A维修模块
 
         private void 打印单条记录ToolStripMenuItem5_Click(object sender, EventArgs e)
         { 
-            WxClass.PrintUniq(_bsWxHhfyfb, 83, _bsWxJbxxb);
+            WxClass.PrintUniq(_bsWxHfyfb, 83, _bsWxJbxxb);
         }
 
         private void 打印所有记录ToolStripMenuItem5_Click(object sender, EventArgs e)
@@ -559,7 +559,7 @@ namespace PribeVel.A维修模块
             // the label matches the order on screen. With no matching rows SUM yields DBNull, and
             // the label shows only its caption.
             if (_dtWxGzclb != null)
-                txtBj.Text = "合计备品材料费：" + _dtWxGzclb.Compute("SUM(备品材料费)", _bsWxGzclb.Filter)?.ToString();
+                txtBj.Text = "合计备品材料费：" + _dtWxGzclb.Compute("SUM(备品材料费)", _bsWxGzclb.Filter);
 
         }
 
@@ -568,7 +568,7 @@ namespace PribeVel.A维修模块
             // Same rule as the 备品材料费 label: the filter follows the grid, and no matching rows
             // leaves only the caption.
             if (_dtWxFyb != null)
-                txtSsje.Text = "合计实收需开票：" + _dtWxFyb.Compute("SUM(实收需开票)", _bsWxFyb.Filter)?.ToString();
+                txtSsje.Text = "合计实收需开票：" + _dtWxFyb.Compute("SUM(实收需开票)", _bsWxFyb.Filter);
         }
 
         private System.ComponentModel.IContainer components = null;
@@ -997,7 +997,7 @@ namespace PribeVel.A维修模块
             this.butEdit.Name = "butEdit";
             this.butEdit.Size = new System.Drawing.Size(60, 40);
             this.butEdit.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageAboveText;
-            this.butEdit.Click += new System.EventHandler(this.myButtonRzz4_Click);
+            this.butEdit.Click += new System.EventHandler(this.butEdit_Click);
             // 
             // butPrt
             // 

@@ -34,13 +34,13 @@ namespace PribeVel.A维修模块
             InitializeComponent();
         }
 
-        private void Frm日常账务Load(object sender, EventArgs e)
+        private void Frm维修管理Load(object sender, EventArgs e)
         {
             // Runs the permission routine over panelEx1, which holds both buttons.
             ZnGeneral.QxForm(panelEx1);  //权限
         }
 
-        private void Frm日常账务Shown(object sender, EventArgs e)
+        private void Frm维修管理Shown(object sender, EventArgs e)
         {
             // textBox1 lies behind the docked panel, so focus rests on it rather than on a button.
             textBox1.Focus();
@@ -174,8 +174,8 @@ namespace PribeVel.A维修模块
             ShowInTaskbar = false;
             StartPosition = FormStartPosition.CenterScreen;
             Text = "维修业务管理";
-            Load += Frm日常账务Load;
-            Shown += Frm日常账务Shown;
+            Load += Frm维修管理Load;
+            Shown += Frm维修管理Shown;
             panelEx1.ResumeLayout(false);
             ResumeLayout(false);
             PerformLayout();

@@ -27,7 +27,7 @@ namespace PribeVel.A维修模块
         }
 
         /// <summary>
-        /// 打印参数 Hashtable  arrp
+        /// 打印参数 Hashtable
         /// </summary>
         /// <returns></returns>
         private static Hashtable PrintCs(BindingSource bsWxJbxxb)
@@ -74,7 +74,7 @@ namespace PribeVel.A维修模块
         /// <summary>
         /// 刷新明细
         /// </summary>
-        public static void RefReshMx(ref DataTable dt,
+        public static void RefreshMx(ref DataTable dt,
             ref BindingSource bs,
             string table, MyC1FlexGrid grid, string wxdh)
         {

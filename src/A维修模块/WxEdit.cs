@@ -10,7 +10,7 @@ using ZnDatabaseConnection.ZnPub;
 namespace PribeVel.A维修模块
 {
     /// <summary>
-    /// The edit form of a detail tab of FrmA维修单管理, in FrmC结算信息's style: a labelled box for each field of the
+    /// The edit form of a detail tab of FrmA维修单管理, in WxFybEdit's style: a labelled box for each field of the
     /// row's table. "add" writes a new row of the order, any other mode writes drMain back.
     /// </summary>
     public class WxEdit : Form

@@ -82,11 +82,11 @@ namespace PribeVel.A维修模块
 
         private void FrmWxFyb_Load(object sender, EventArgs e)
         {
-            var dic2 = new Dictionary<string, ComboBox>
+            var dicCmb = new Dictionary<string, ComboBox>
             {
                 {"W结算员", T结算员}
             };
-            ZnGeneralSql.SetMyComboBox(dic2);
+            ZnGeneralSql.SetMyComboBox(dicCmb);
             if (_strAddEdit == "add")
             {
                 Text = @"添加结算信息";
@@ -222,7 +222,7 @@ namespace PribeVel.A维修模块
         /// this handler, so typing a receivable by hand is overwritten by the fee sum. T实收金额 does
         /// not raise it, so it can be edited freely.
         /// </summary>
-        private void TxtClf_TextChanged(object sender, EventArgs e)
+        private void 费用_TextChanged(object sender, EventArgs e)
         {
             T应收金额.Text = (T检测费.Value + T维修费.Value + T上门费.Value + T材料费.Value + T培训费.Value + T附加费.Value +
                             T其他费用.Value).ToString();
@@ -409,7 +409,7 @@ namespace PribeVel.A维修模块
             T优惠金额.TabIndex = 11;
             T优惠金额.Text = Strings.LookupString(18574);
             T优惠金额.Version = Strings.LookupString(18586);
-            T优惠金额.TextChanged += TxtClf_TextChanged;
+            T优惠金额.TextChanged += 费用_TextChanged;
             // 
             // label16
             // 
@@ -451,7 +451,7 @@ namespace PribeVel.A维修模块
             T折扣.Size = new Size(59, 23);
             T折扣.TabIndex = 10;
             T折扣.Value = new decimal(new int[] { 100, 0, 0, 0 });
-            T折扣.ValueChanged += TxtClf_TextChanged;
+            T折扣.ValueChanged += 费用_TextChanged;
             // 
             // T应收金额
             // 
@@ -463,7 +463,7 @@ namespace PribeVel.A维修模块
             T应收金额.TabIndex = 8;
             T应收金额.Text = Strings.LookupString(18574);
             T应收金额.Version = Strings.LookupString(18586);
-            T应收金额.TextChanged += TxtClf_TextChanged;
+            T应收金额.TextChanged += 费用_TextChanged;
             // 
             // label8
             // 
@@ -485,7 +485,7 @@ namespace PribeVel.A维修模块
             T附加费.TabIndex = 6;
             T附加费.Text = Strings.LookupString(18574);
             T附加费.Version = Strings.LookupString(18586);
-            T附加费.TextChanged += TxtClf_TextChanged;
+            T附加费.TextChanged += 费用_TextChanged;
             // 
             // label4
             // 
@@ -507,7 +507,7 @@ namespace PribeVel.A维修模块
             T培训费.TabIndex = 5;
             T培训费.Text = Strings.LookupString(18574);
             T培训费.Version = Strings.LookupString(18586);
-            T培训费.TextChanged += TxtClf_TextChanged;
+            T培训费.TextChanged += 费用_TextChanged;
             // 
             // label1
             // 
@@ -550,7 +550,7 @@ namespace PribeVel.A维修模块
             T其他费用.TabIndex = 7;
             T其他费用.Text = Strings.LookupString(18574);
             T其他费用.Version = Strings.LookupString(18586);
-            T其他费用.TextChanged += TxtClf_TextChanged;
+            T其他费用.TextChanged += 费用_TextChanged;
             // 
             // label15
             // 
@@ -572,7 +572,7 @@ namespace PribeVel.A维修模块
             T上门费.TabIndex = 3;
             T上门费.Text = Strings.LookupString(18574);
             T上门费.Version = Strings.LookupString(18586);
-            T上门费.TextChanged += TxtClf_TextChanged;
+            T上门费.TextChanged += 费用_TextChanged;
             // 
             // label14
             // 
@@ -594,7 +594,7 @@ namespace PribeVel.A维修模块
             T材料费.TabIndex = 4;
             T材料费.Text = Strings.LookupString(18574);
             T材料费.Version = Strings.LookupString(18586);
-            T材料费.TextChanged += TxtClf_TextChanged;
+            T材料费.TextChanged += 费用_TextChanged;
             // 
             // label13
             // 
@@ -616,7 +616,7 @@ namespace PribeVel.A维修模块
             T维修费.TabIndex = 2;
             T维修费.Text = Strings.LookupString(18574);
             T维修费.Version = Strings.LookupString(18586);
-            T维修费.TextChanged += TxtClf_TextChanged;
+            T维修费.TextChanged += 费用_TextChanged;
             // 
             // label12
             // 
@@ -638,7 +638,7 @@ namespace PribeVel.A维修模块
             T检测费.TabIndex = 1;
             T检测费.Text = Strings.LookupString(18574);
             T检测费.Version = Strings.LookupString(18586);
-            T检测费.TextChanged += TxtClf_TextChanged;
+            T检测费.TextChanged += 费用_TextChanged;
             // 
             // label11
             // 
@@ -788,7 +788,7 @@ namespace PribeVel.A维修模块
             butOk.UseVisualStyleBackColor = true;
             butOk.Click += butOk_Click;
             // 
-            // FrmC结算信息
+            // WxFybEdit
             // 
             AutoScaleMode = AutoScaleMode.None;
             CancelButton = butCancel;

@@ -26,7 +26,7 @@ namespace PribeVel.Tests
         [InlineData("toolStripButton1", "toolStripButton2", "toolStripButton3", "_bsWxPgd", "BM_WxPgdH", "派工人")]
         [InlineData("toolStripButton4", "toolStripButton17", "toolStripButton18", "_bsWxGzclb", "BM_Wxclb", "工作内容")]
         [InlineData("toolStripButton19", "toolStripButton20", "toolStripButton21", "_bsWxHcb", "BM_WxHcbH", "返厂原因")]
-        [InlineData("toolStripButton8", "toolStripButton9", "toolStripButton10", "_bsWxHhfyfb", "BM_WxHfysfH", "票号")]
+        [InlineData("toolStripButton8", "toolStripButton9", "toolStripButton10", "_bsWxHfyfb", "BM_WxHfysfH", "票号")]
         [InlineData("toolStripButton11", "toolStripButton12", "toolStripButton13", "_bsWxYfhkb", "BM_WxYfhkH", "经销商")]
         public void TabAddsEditsAndDeletesRowsOfTheOrder(string add, string edit, string del, string bs, string table, string field)
         {
