@@ -56,7 +56,7 @@ namespace PribeVel
         private ToolStripMenuItem 系统退出ToolStripMenuItem;
         private ToolStripSeparator toolStripMenuItem6;
         private ToolStripMenuItem 系统锁屏ToolStripMenuItem;
-        private ToolStripMenuItem 数据维护器toolStripMenuItem7;
+        private ToolStripMenuItem 数据维护器ToolStripMenuItem;
         private ToolStripSeparator toolStripMenuItem7;
         private ToolStripMenuItem 修改登录密码ToolStripMenuItem;
         private ToolStrip toolStrip1;
@@ -198,9 +198,8 @@ namespace PribeVel
         /// </summary>
         private void SetDh()
         {
-            string strPath = Application.ExecutablePath;
-            Assembly m = Assembly.LoadFrom(strPath);
-            Type type = m.GetType(_strMain);
+            Assembly assembly = Assembly.LoadFrom(Application.ExecutablePath);
+            Type type = assembly.GetType(_strMain);
             _frmDh = (Form) Activator.CreateInstance(type, this);
             _frmDh.MdiParent = this;
             // With no border and no control box, the MDI child behaves like a fixed panel that
@@ -215,7 +214,6 @@ namespace PribeVel
             _frmDh.Show();
         }
 
-        //区域1
         #region 系统锁屏ToolStripMenuItem
 
         private void 系统锁屏ToolStripMenuItemClick(object sender, EventArgs e)
@@ -228,10 +226,10 @@ namespace PribeVel
         #endregion
 
         //系统维护
-        #region 系统维修ToolStripMenuItem
+        #region 系统维护ToolStripMenuItem
 
-        //数据维修器
-        private void 数据维护器toolStripMenuItem7Click(object sender, EventArgs e)
+        //数据维护器
+        private void 数据维护器ToolStripMenuItemClick(object sender, EventArgs e)
         {
             FrmCommon frm = new FrmCommon();
             frm.ShowDialog();
@@ -311,7 +309,7 @@ namespace PribeVel
         }
 
         /// <summary>
-        /// 时间提示器
+        /// 时间提醒器
         /// </summary>
         /// <FileList>
         /// 程序文件:    \\时间提醒\\Admin.exe
@@ -336,7 +334,7 @@ namespace PribeVel
                 "and Cdqq.SjName1='帮助系统' and Cdqq.SjName2='系统帮助'");
             if (dt != null && dt.Rows.Count > 0)
             {
-                SkqSystem.RunFile(Application.StartupPath + @"\\" + dt.Rows[0]["CdQq1"]?.ToString());
+                SkqSystem.RunFile(Application.StartupPath + @"\\" + dt.Rows[0]["CdQq1"]);
             }
         }
 
@@ -446,17 +444,6 @@ namespace PribeVel
             frm.Dispose();
         }
 
-        /// <summary>
-        /// The 会员管理 toolbar button is wired to this handler, so it opens the same Frm会员管理 as
-        /// B会员管理_Click.
-        /// </summary>
-        private void B商品出库_Click(object sender, EventArgs e)
-        {
-            Frm会员管理 frm = new Frm会员管理 {Owner = this};
-            frm.ShowDialog();
-            frm.Dispose();
-        }
-
         private void B维修管理_Click(object sender, EventArgs e)
         {
             Frm维修管理 frm = new Frm维修管理 {Owner = this};
@@ -506,7 +493,7 @@ namespace PribeVel
             数据恢复ToolStripMenuItem = new ToolStripMenuItem();
             数据库优化ToolStripMenuItem = new ToolStripMenuItem();
             toolStripMenuItem2 = new ToolStripSeparator();
-            数据维护器toolStripMenuItem7 = new ToolStripMenuItem();
+            数据维护器ToolStripMenuItem = new ToolStripMenuItem();
             toolStripMenuItem5 = new ToolStripSeparator();
             操作日志ToolStripMenuItem = new ToolStripMenuItem();
             toolStripMenuItem6 = new ToolStripSeparator();
@@ -645,7 +632,7 @@ namespace PribeVel
             B会员管理.Size = new Size(60, 53);
             B会员管理.Text = "会员管理";
             B会员管理.TextImageRelation = TextImageRelation.ImageAboveText;
-            B会员管理.Click += new EventHandler(B商品出库_Click);
+            B会员管理.Click += new EventHandler(B会员管理_Click);
             //
             // B财务管理
             //
@@ -812,7 +799,7 @@ namespace PribeVel
             toolStripMenuItem1.DropDownItems.AddRange(new ToolStripItem[]
             {
                 数据备份ToolStripMenuItem, 数据恢复ToolStripMenuItem, 数据库优化ToolStripMenuItem, toolStripMenuItem2,
-                数据维护器toolStripMenuItem7, toolStripMenuItem5, 操作日志ToolStripMenuItem, toolStripMenuItem6,
+                数据维护器ToolStripMenuItem, toolStripMenuItem5, 操作日志ToolStripMenuItem, toolStripMenuItem6,
                 系统锁屏ToolStripMenuItem, toolStripMenuItem7, 修改登录密码ToolStripMenuItem
             });
             toolStripMenuItem1.Name = "toolStripMenuItem1";
@@ -845,12 +832,12 @@ namespace PribeVel
             toolStripMenuItem2.Name = "toolStripMenuItem2";
             toolStripMenuItem2.Size = new Size(177, 6);
             //
-            // 数据维护器toolStripMenuItem7
+            // 数据维护器ToolStripMenuItem
             //
-            数据维护器toolStripMenuItem7.Name = "数据维护器toolStripMenuItem7";
-            数据维护器toolStripMenuItem7.Size = new Size(180, 22);
-            数据维护器toolStripMenuItem7.Text = "数据维护器";
-            数据维护器toolStripMenuItem7.Click += new EventHandler(数据维护器toolStripMenuItem7Click);
+            数据维护器ToolStripMenuItem.Name = "数据维护器ToolStripMenuItem";
+            数据维护器ToolStripMenuItem.Size = new Size(180, 22);
+            数据维护器ToolStripMenuItem.Text = "数据维护器";
+            数据维护器ToolStripMenuItem.Click += new EventHandler(数据维护器ToolStripMenuItemClick);
             //
             // toolStripMenuItem5
             //

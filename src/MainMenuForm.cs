@@ -17,7 +17,7 @@ namespace PribeVel
     public class MainMenuForm : Form
     {
         public FrmJyMain _frmJyMain;
-        private readonly string[] _strFielLr;
+        private readonly string[] _strFieldLr;
         private DataRow _drSySetFont;
 
         private IContainer components = null;
@@ -50,7 +50,7 @@ namespace PribeVel
             // Index 0 names the column that marks the active display-settings row, and index 1
             // names the column holding its comma-separated layout values. FrmDwShowSet receives
             // the same pair.
-            _strFielLr = new[] { "Dw", "DhTextLr" };
+            _strFieldLr = new[] { "Dw", "DhTextLr" };
             _frmJyMain = frmJyMain;
             InitializeComponent();
         }
@@ -60,12 +60,12 @@ namespace PribeVel
             _frmJyMain.WindowState = FormWindowState.Maximized;
             // Only the first row with the flag '1' is used. If no row matches, _drSySetFont stays
             // null, and the resize handler then leaves the layout as designed.
-            DataRow[] drDw = ZnPublicClass.DtSySet.Select(_strFielLr[0] + "='1'");
+            DataRow[] drDw = ZnPublicClass.DtSySet.Select(_strFieldLr[0] + "='1'");
             if (drDw.Length > 0)
             {
                 _drSySetFont = drDw[0];
                 ZnGeneral.DwTextShow(
-                    new[] {B导航, myPanel2}, _drSySetFont[_strFielLr[1]].ToString().Split(','), textShadow1);
+                    new[] {B导航, myPanel2}, _drSySetFont[_strFieldLr[1]].ToString().Split(','), textShadow1);
             }
 
             // The background button is hidden, not disabled, for any user whose type is not "管理员".
@@ -96,7 +96,7 @@ namespace PribeVel
         {
             // Centres the title in its parent using integer division. For example, a width of 689
             // and a title width of 132 give x = 278.
-            textShadow1.Location = new System.Drawing.Point((textShadow1.Parent.Width - textShadow1.Width) / 2, textShadow1.Location.Y);
+            textShadow1.Location = new Point((textShadow1.Parent.Width - textShadow1.Width) / 2, textShadow1.Location.Y);
             // textBox1 has zero width and sits far outside the visible area, so focusing it takes
             // focus off every menu button.
             textBox1.Focus();
@@ -106,26 +106,26 @@ namespace PribeVel
         {
             if (_drSySetFont != null)
             {
-                String[] str = _drSySetFont[_strFielLr[1]].ToString().Split(',');
+                String[] values = _drSySetFont[_strFieldLr[1]].ToString().Split(',');
                 // Fields 5 and 9 are read below, so a list with fewer than ten values skips all
                 // repositioning.
-                if (str.Length >= 10)
+                if (values.Length >= 10)
                 {
-                    ZnGeneral.GetDhwz(textShadow1, B导航, str[9]);
+                    ZnGeneral.GetDhwz(textShadow1, B导航, values[9]);
                     // Pins the button to the bottom-right corner using the form's outer Width and
                     // Height.
-                    B背景设置.Location = new System.Drawing.Point(Width - B背景设置.Width, Height - B背景设置.Height);
+                    B背景设置.Location = new Point(Width - B背景设置.Width, Height - B背景设置.Height);
                     // Field 5 gives the title's vertical position, while the horizontal position
                     // is always recalculated to keep the title centred.
-                    textShadow1.Location = new System.Drawing.Point((textShadow1.Parent.Width - textShadow1.Width) / 2,
-                                                            str[5].GetValueInt());
+                    textShadow1.Location = new Point((textShadow1.Parent.Width - textShadow1.Width) / 2,
+                                                            values[5].GetValueInt());
                 }
             }
         }
 
         private void B背景设置_Click(Object sender, EventArgs e)
         {
-            var ff = new FrmDwShowSet(new[] {B导航, myPanel2}, textShadow1, _strFielLr, _drSySetFont);
+            var ff = new FrmDwShowSet(new[] {B导航, myPanel2}, textShadow1, _strFieldLr, _drSySetFont);
             ff.ShowDialog();
             ff.Dispose();
         }
@@ -143,10 +143,7 @@ namespace PribeVel
             ff.Dispose();
         }
 
-        /// <summary>
-        /// This handler is wired to B会员管理 and opens member management.
-        /// </summary>
-        private void B销售出库_Click(Object sender, EventArgs e)
+        private void B会员管理_Click(Object sender, EventArgs e)
         {
             textBox1.Focus();
             var ff = new Frm会员管理
@@ -157,10 +154,7 @@ namespace PribeVel
             ff.Dispose();
         }
 
-        /// <summary>
-        /// This handler is wired to B商品销售.
-        /// </summary>
-        private void B快速销售_Click(Object sender, EventArgs e)
+        private void B商品销售_Click(Object sender, EventArgs e)
         {
             textBox1.Focus();
             var ff = new Frm商品销售
@@ -410,7 +404,7 @@ namespace PribeVel
             B会员管理.Text = "会员管理";
             B会员管理.TextImageRelation = TextImageRelation.ImageAboveText;
             B会员管理.UseVisualStyleBackColor = false;
-            B会员管理.Click += new EventHandler(B销售出库_Click);
+            B会员管理.Click += new EventHandler(B会员管理_Click);
             // 
             // myPanel2
             // 
@@ -466,7 +460,7 @@ namespace PribeVel
             B商品销售.Text = "商品销售";
             B商品销售.TextImageRelation = TextImageRelation.ImageAboveText;
             B商品销售.UseVisualStyleBackColor = false;
-            B商品销售.Click += new EventHandler(B快速销售_Click);
+            B商品销售.Click += new EventHandler(B商品销售_Click);
             // 
             // B统计报表
             // 

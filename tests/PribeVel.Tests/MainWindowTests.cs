@@ -165,7 +165,7 @@ namespace PribeVel.Tests
             var toolbar = TestKit.Field<ToolStrip>(main, "toolStrip1");
             var titles = TestKit.Answering(() =>
             {
-                TestKit.Call(main, "数据维护器toolStripMenuItem7Click");
+                TestKit.Call(main, "数据维护器ToolStripMenuItemClick");
                 foreach (ToolStripButton b in toolbar.Items.OfType<ToolStripButton>().Where(b => b.Name != "B退出系统")) b.PerformClick();
             });
             Assert.Equal(new[] { "数据维护器", "维修业务管理", "商品销售", "214" /* hidden title */, "进货管理", "销售管理", "库存管理", "会员管理", "财务管理", "营业查询", "统计报表" }, titles);
