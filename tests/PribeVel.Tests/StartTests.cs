@@ -30,14 +30,16 @@ namespace PribeVel.Tests
                 try
                 {
                     string tree = "";
-                    for (int i = 0; i < 60 && !(tree.Contains("\"导航\"") && tree.Contains("维修版")); i++)
+                    Match main = Match.Empty, nav = Match.Empty;
+                    // The navigation form may show before it is docked to its full width, so wait for that too.
+                    for (int i = 0; i < 60 && !(nav.Success && main.Success && int.Parse(nav.Groups[1].Value) >= int.Parse(main.Groups[1].Value) - 10); i++)
                     {
                         Thread.Sleep(500);
                         tree = Run("xwininfo", "-root -tree");
+                        main = Regex.Match(tree, "\"PribeVel 进销存 \\[V1.0 维修版\\]\": \\(\\)\\s+(\\d+)x(\\d+)");
+                        nav = Regex.Match(tree, "\"导航\": \\(\\)\\s+(\\d+)x(\\d+)");
                     }
-                    Match main = Regex.Match(tree, "\"PribeVel 进销存 \\[V1.0 维修版\\]\": \\(\\)\\s+(\\d+)x(\\d+)");
                     Assert.True(main.Success, tree);
-                    Match nav = Regex.Match(tree, "\"导航\": \\(\\)\\s+(\\d+)x(\\d+)");
                     Assert.True(nav.Success, tree);
                     Assert.True(int.Parse(nav.Groups[1].Value) >= int.Parse(main.Groups[1].Value) - 10);
                     Assert.True(File.Exists(Path.Combine(dir, "PribeVel.db")));

@@ -17,6 +17,10 @@ namespace PribeVel.Tests
         /// <summary>Points the program at a new database file and starts it as Program does.</summary>
         public static FrmJyMain StartFresh()
         {
+            // Mono's libgdiplus can free a font twice when the finalizer thread disposes fonts while this thread
+            // draws, so the fonts of earlier tests are finalized here, while nothing draws.
+            GC.Collect();
+            GC.WaitForPendingFinalizers();
             DataPublic.DbFile = Path.Combine(Path.GetTempPath(), "pribevel-test-" + Guid.NewGuid().ToString("N") + ".db");
             return Program.Start();
         }
